@@ -42,6 +42,26 @@ namespace JALLENIX.Lib
             }
         }
 
+        /// <summary>符号化した値の出現数と累積出現数を更新する</summary>
+        /// <param name="val">符号化した値</param>
+        private void update_count_table(int val)
+        {
+            count[val]++;
+            for (int lp = val + 1; lp <= CODE_SIZE; lp++)
+            {
+                count_sum[lp]++;
+            }
+            // 合計がレンジの最小値に達する前に出現数を半分にする
+            if (count_sum[CODE_SIZE] >= MIN_RANGE)
+            {
+                for (int lp = 0; lp < CODE_SIZE; lp++)
+                {
+                    count[lp] = (count[lp] >> 1) | 1;
+                    count_sum[lp + 1] = count_sum[lp] + count[lp];
+                }
+            }
+        }
+
         /// <summary>データ列に対してレンジエンコードを行う</summary>
         /// <param name="inBuf">圧縮対象データ列</param>
         /// <returns></returns>

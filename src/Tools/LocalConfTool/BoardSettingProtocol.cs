@@ -20,7 +20,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
         /// <summary>データ送信時の送信バイナリ変換指定</summary>
         public enum DataTypes { SELECT, INT, STRING, BIT, COMMANDLIST,
-                                RAWSTRING, TIME, SOUND };
+                                RAWSTRING, TIME, SOUND, HEXSTRING };
 
         /// <summary>デフォルトのタイム・アウト時間定義</summary>
         private const int    CONNECTION_TIMER_MSEC_DEF = 60000;
@@ -479,7 +479,7 @@ namespace JALLENIX.Tools.LocalConfTool
             aMatch = PerserData(COMMAND_HEADER_TIME, lineBuf);
             if (aMatch.Success)
             {
-                OnRecvCommandDataCallBack(COMMAND_TIME, lineBuf.Remove(0, COMMAND_HEADER_TIME.Length));
+                OnRecvCommandDataCallBack(COMMAND_TIME, lineBuf.Remove(0, COMMAND_HEADER_TIME.Length - 1));
                 return;
             }
 
