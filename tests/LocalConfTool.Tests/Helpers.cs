@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace JALLENIX.Tests
 {
@@ -20,5 +21,31 @@ namespace JALLENIX.Tests
                     return m.Invoke(o, args);
             throw new MissingMethodException(name);
         }
+    }
+
+    /// <summary>Answers the next modal dialog the code opens (a message box or a form shown with ShowDialog).</summary>
+    static class Dialogs
+    {
+        public static void Answer(Func<Form, bool> answer)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && answer(f)) { timer.Stop(); timer.Dispose(); return; }
+            };
+            timer.Start();
+        }
+
+        /// <summary>The dialog's caption and every text shown in it.</summary>
+        public static string Text(Control c)
+        {
+            FieldInfo message = c.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            string text = c.Text + (message == null ? "" : "\n" + message.GetValue(c));
+            foreach (Control child in c.Controls) text += "\n" + Text(child);
+            return text;
+        }
+
+        public static void Close(Form f) { f.DialogResult = DialogResult.OK; f.Close(); }
     }
 }
