@@ -14,6 +14,11 @@ namespace JALLENIX.Tests
             return (T)o.GetType().GetField(name, All).GetValue(o);
         }
 
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, All).SetValue(o, value);
+        }
+
         public static object Call(object o, string name, params object[] args)
         {
             foreach (MethodInfo m in o.GetType().GetMethods(All))
