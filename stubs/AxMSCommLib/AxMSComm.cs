@@ -88,7 +88,7 @@ namespace AxMSCommLib
                     if (found.Owner != null) throw new COMException("Port already open: " + path);
                     lock (found.Buffer) found.Buffer.Clear();
                     found.Owner = this;
-                    ui = SynchronizationContext.Current;
+                    ui = SynchronizationContext.Current ?? ui;
                     device = found;
                 }
             }

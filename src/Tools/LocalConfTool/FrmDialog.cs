@@ -98,6 +98,12 @@ namespace JALLENIX.Tools.LocalConfTool
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			// Disposing ends a progress dialog shown with ShowDialog (Mono's modal loop needs Close).
+			if(disposing && this.Modal)
+			{
+				this.isProgressBar = false;
+				this.Close();
+			}
 			if(disposing && this.components != null)
 			{
 				this.components.Dispose();

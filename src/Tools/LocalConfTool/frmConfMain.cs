@@ -1869,6 +1869,20 @@ namespace JALLENIX.Tools.LocalConfTool
 			return retCode;
 		}
 
+		/// <summary>
+		/// ビッグエンディアンのByte配列の指定ビットをオン/オフする(ビット番号はToggleBitと同じ)
+		/// </summary>
+		private void SetBit(int length , bool value , int bit , ref byte[] bytes) {
+			int shift = (bit > 0) ? bit - 1 : 0;
+			int index = length - 1 - shift / 8;
+			byte mask = (byte)(0x01 << (shift % 8));
+			if(value) {
+				bytes[index] |= mask;
+			} else {
+				bytes[index] &= (byte)~mask;
+			}
+		}
+
 		#region 制御系
 
 		/// <summary>
@@ -2332,7 +2346,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			if(flgSaving || flgParamSaving) {
 				try {
 					if(flgParamSaving) {
-						if(byteOrder == (int)BoardSettingProtocol.ByteOrder.SMALL_ENDIAN) {
+						if(byteOrder == (int)BoardSettingProtocol.ByteOrder.LIL_ENDIAN) {
 							string convVal = this.boardSettingProtocol.ReverseEndian(val);
 							val = convVal;
 						}
@@ -2366,7 +2380,7 @@ namespace JALLENIX.Tools.LocalConfTool
 									dataType == (int) BoardSettingProtocol.DataTypes.TIME ||
 									dataType == (int) BoardSettingProtocol.DataTypes.HEXSTRING
 									) {
-									if(byteOrder == (int)BoardSettingProtocol.ByteOrder.SMALL_ENDIAN) {
+									if(byteOrder == (int)BoardSettingProtocol.ByteOrder.LIL_ENDIAN) {
 										val = this.boardSettingProtocol.ReverseEndian(val);
 									}
 								}
