@@ -5,7 +5,8 @@
  *   password> / cmd> prompts, login, system, version, time, t=, oAAA,LL, iAAA,LL=..., w$AAA=XX,
  *   dNN (a 256-byte bank as 16 dump lines), exit (the board's application runs), ESC or a bare CR
  *   (a prompt);
- * and the H8 boot mode, entered on a 0x00 byte: 0x00 is answered with 0x00, 0x55 with 0xAA, the
+ * and the H8 boot mode, entered on a 0x00 byte: that run of 0x00 bytes is answered with one 0x00
+ * (the bit rate is matched; the tool stops sending zeros once it sees it), 0x55 with 0xAA, the
  * two-byte boot program size and the boot program are echoed, then 0xAA; then blocks of 0x00,
  * 3-byte address, 3-byte length, checksum and data are stored in Flash and each is answered with
  * its checksum and 0x53. Any other byte where a block should start restarts the board.
@@ -122,7 +123,6 @@ namespace BoardStandIn
                     }
                     break;
                 case Mode.BootSync:
-                    if (b == 0x00) Send(0x00);
                     if (b == 0x55)
                     {
                         mode = Mode.BootSize;
