@@ -10,9 +10,9 @@ namespace JALLENIX.Tests
 {
     public class ConfSettingsTests
     {
-        static readonly string Sample = Path.Combine(Path.GetDirectoryName(typeof(ConfSettingsTests).Assembly.Location), "conf", "Sample.xml");
+        public static readonly string Sample = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "conf", "Sample.xml");
 
-        static JALLENIXConfSettings Read()
+        public static JALLENIXConfSettings Read()
         {
             JALLENIXConfSettings set = new JALLENIXConfSettings();
             set.ReadXml(Sample, XmlReadMode.IgnoreSchema);

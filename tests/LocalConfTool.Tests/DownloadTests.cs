@@ -100,8 +100,7 @@ namespace JALLENIX.Tests
         [Fact]
         public void LoginListsThePortsThatOpenAndReturnsTheChoice()
         {
-            JALLENIXConfSettings set = new JALLENIXConfSettings();
-            set.ReadXml(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "conf", "Sample.xml"), XmlReadMode.IgnoreSchema);
+            JALLENIXConfSettings set = ConfSettingsTests.Read();
             using (new BoardLine())
             using (AxMSComm comm = new AxMSComm())
             using (FrmLogin login = new FrmLogin(set.BoardTypeList.Select(), new string[0], comm))

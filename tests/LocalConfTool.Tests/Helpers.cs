@@ -57,7 +57,6 @@ namespace JALLENIX.Tests
         static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
         static readonly List<Form> answered = new List<Form>();
         static System.Windows.Forms.Timer timer;
-        public static readonly List<string> Seen = new List<string>();
 
         /// <summary>Each answer gets the next modal dialog and returns true when it dealt with it.</summary>
         public static void Answer(params Func<Form, bool>[] next)
@@ -71,7 +70,6 @@ namespace JALLENIX.Tests
                 foreach (Form f in Application.OpenForms)
                 {
                     if (!f.Modal || !f.Visible || answered.Contains(f)) continue;
-                    Seen.Add(Text(f));
                     if (answers.Peek()(f)) { answers.Dequeue(); answered.Add(f); }
                     return;
                 }

@@ -26,7 +26,7 @@ namespace JALLENIX.Tests
             {
                 Assert.Equal("サンプル基板", main.Get<TreeView>("tvMenu").Nodes[0].Text);
                 Assert.Equal(MyConfig.LoginDone, main.Get<StatusBarPanel>("stbPnlInfo").Text);
-                Assert.Contains("Dec", main.Get<Label>("LblRocsAgentInfo").Text.Replace(System.DateTime.Now.ToString("MMM", System.Globalization.CultureInfo.InvariantCulture), "Dec"));
+                Assert.Matches(@"^12AB - [A-Z][a-z]{2} \d+ \d{4}", main.Get<Label>("LblRocsAgentInfo").Text);
             }
         }
 

@@ -22,8 +22,7 @@ namespace JALLENIX.Tests
                 Priv.Call(form, "SetBit", args);
                 Assert.Equal(new byte[] { 0xFF, 0xFE }, args[3]);
 
-                JALLENIXConfSettings set = new JALLENIXConfSettings();
-                set.ReadXml(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "conf", "Sample.xml"), XmlReadMode.IgnoreSchema);
+                JALLENIXConfSettings set = ConfSettingsTests.Read();
                 DataRow alarm = set.AddressSettings.Select("Lable = '警報'")[0];
                 alarm["Value"] = "00";
                 Assert.True((bool)Priv.Call(form, "ToggleBit", true, alarm, new DataAdapter("0201", alarm)));
@@ -83,9 +82,7 @@ namespace JALLENIX.Tests
             Assert.Equal("CompanyCD = 'STD'", CompanyFilter.For("STD"));
             string filter = CompanyFilter.For("O'Neil");
             Assert.Equal("CompanyCD = 'STD' OR CompanyCD = 'O''Neil'", filter);
-            JALLENIXConfSettings set = new JALLENIXConfSettings();
-            set.ReadXml(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "conf", "Sample.xml"), XmlReadMode.IgnoreSchema);
-            Assert.Single(set.BoardTypeList.Select(filter));
+            Assert.Single(ConfSettingsTests.Read().BoardTypeList.Select(filter));
         }
 
         [Fact]
@@ -94,7 +91,7 @@ namespace JALLENIX.Tests
             using (frmConfMain form = new frmConfMain())
             {
                 JALLENIXConfSettings set = Priv.Get<JALLENIXConfSettings>(form, "jallenixConfSettings1");
-                string sample = File.ReadAllText(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "conf", "Sample.xml"));
+                string sample = File.ReadAllText(ConfSettingsTests.Sample);
                 foreach (string[] version in new[] { new[] { "0201", "0000" }, new[] { "0201", "0002" }, new[] { "0200", "0009" } })
                 {
                     string copy = Path.GetTempFileName();
