@@ -43,6 +43,41 @@ namespace JALLENIX.Tests
         }
 
         [Fact]
+        public void ConnectAgainAfterClosingThePortLogsInAgain()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                Dialogs.Answer(CloseThePortOnly);
+                main.Click("tbtConnect");
+                Assert.Equal("", main.Get<Label>("LblRocsAgentInfo").Text);
+                main.Click("tbtConnect");
+                Priv.Until(() => main.Get<Label>("LblRocsAgentInfo").Text.StartsWith("12AB - "));
+            }
+        }
+
+        [Fact]
+        public void ConnectAgainAfterAnotherBoardIdLogsIn()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                Priv.Set(main.Line.Board, "BoardId", "9999");
+                Dialogs.Answer(CloseThePortOnly, f => Dialogs.Close(f, DialogResult.Yes), CloseThePortOnly);
+                main.Click("tbtConnect");
+                main.Click("tbtConnect");
+                Priv.Until(() => Dialogs.Pending == 0 && !main.Get<AxMSCommLib.AxMSComm>("axMSComm1").PortOpen);
+                Priv.Set(main.Line.Board, "BoardId", "12AB");
+                main.Click("tbtConnect");
+                Priv.Until(() => main.Get<Label>("LblRocsAgentInfo").Text.StartsWith("12AB - "));
+            }
+        }
+
+        static bool CloseThePortOnly(Form logout)
+        {
+            Priv.Get<RadioButton>(logout, "rbCloseCom").Checked = true;
+            return Dialogs.Click(logout, "OK");
+        }
+
+        [Fact]
         public void BrowseBuildsEachControlAndReadsTheBoard()
         {
             using (MainWindow main = new MainWindow())

@@ -764,6 +764,14 @@ namespace JALLENIX.Tools.LocalConfTool
             return rtnStr;
         }
 
+        /// <summary>新しい接続のために送受信状態を起動時の状態に戻す</summary>
+        public void ResetConnection()
+        {
+            sendStatusOK = false;
+            reciveBuffer = "";
+            sendCommandBuff.Clear();
+        }
+
         /// <summary>システムフレームワークへのログイン要求を行う</summary>
         public void SendLogin()
         {

@@ -3350,6 +3350,8 @@ namespace JALLENIX.Tools.LocalConfTool
 				case StateMain.CONNECTING:	// 接続中
 					if(prevStateMain.Equals(StateMain.DISCONNECTED)) {
 						currStateMain = state;
+						this.rocsLogin = false;
+						boardSettingProtocol.ResetConnection();
 					}
 					break;
 				case StateMain.DISCONNECTED:	// 切断
