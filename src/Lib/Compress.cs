@@ -77,7 +77,8 @@ namespace JALLENIX.Lib
             uint low    = 0;
             uint res    = 0;
 
-            byte[] outBuf = new byte[bufsize * 2];
+            // Room for the end code and the 4-byte flush too, which outgrow twice a very short input.
+            byte[] outBuf = new byte[bufsize * 2 + 8];
 
             init_count_table();
 

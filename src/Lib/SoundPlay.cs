@@ -14,8 +14,10 @@ namespace JALLENIX.Lib
     {
         private string filePath = "";
         private byte[] playBuffer = null;
+        // Keeps the buffer of an asynchronous memory sound in place until a later call stops it.
+        private GCHandle pinnedBuffer;
         [DllImport("winmm.dll", EntryPoint = "PlaySound")]
-        private static extern long PlaySound(
+        private static extern int PlaySound(
             String lpszName,
             IntPtr hModule,
             Flag dwFlags);
@@ -76,8 +78,12 @@ namespace JALLENIX.Lib
         {
             playBuffer = buffer;
             filePath = "";
+            GCHandle played = pinnedBuffer;
+            pinnedBuffer = GCHandle.Alloc(playBuffer, GCHandleType.Pinned);
             // The flags combine to 0x0001 | 0x0004 = 0x0005, asynchronous playback from memory.
             PlaySound(playBuffer,0,Flag.SND_ASYNC | Flag.SND_MEMORY);
+            if(played.IsAllocated)
+                played.Free();
         }
         //------------------------------
         public void PlayLoop()
@@ -105,20 +111,26 @@ namespace JALLENIX.Lib
         {
             playBuffer = buffer;
             filePath = "";
-            PlaySound(playBuffer,0,Flag.SND_LOOP | Flag.SND_MEMORY);
+            GCHandle played = pinnedBuffer;
+            pinnedBuffer = GCHandle.Alloc(playBuffer, GCHandleType.Pinned);
+            PlaySound(playBuffer,0,Flag.SND_ASYNC | Flag.SND_LOOP | Flag.SND_MEMORY);
+            if(played.IsAllocated)
+                played.Free();
         }
         //------------------------------
         public void Stop()
         {
             // A null name with SND_PURGE stops playback and leaves filePath and playBuffer as they
-            // are, so Play() or PlayLoop() can restart the same sound.
+            // are, so Play() or PlayLoop() can restart the same sound; the stopped buffer is let go.
             PlaySound(null, (IntPtr)0, Flag.SND_PURGE);
+            if(pinnedBuffer.IsAllocated)
+                pinnedBuffer.Free();
         }
 
         /// <summary>
         /// Bit flags combined with | into the dwFlags argument of both PlaySound overloads.
         /// </summary>
-        private enum Flag :ulong
+        private enum Flag :uint
         {
             SND_SYNC = 0x0000,  /* play synchronously (default) */
             SND_ASYNC = 0x0001,  /* play asynchronously */

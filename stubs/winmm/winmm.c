@@ -10,7 +10,7 @@
 #define SND_MEMORY 0x0004
 #define SND_PURGE  0x0040
 
-long PlaySound(const char *name, void *module, unsigned long flags)
+int PlaySound(const char *name, void *module, unsigned int flags)
 {
     char path[4096];
     unsigned char head[12];
@@ -19,13 +19,13 @@ long PlaySound(const char *name, void *module, unsigned long flags)
     size_t i;
 
     if (name == NULL) {
-        fprintf(stderr, "winmm stand-in: PlaySound stop (flags 0x%lx)\n", flags);
+        fprintf(stderr, "winmm stand-in: PlaySound stop (flags 0x%x)\n", flags);
         return 1;
     }
     if (flags & SND_MEMORY) {
         memcpy(head, name, sizeof head);
         size = 8 + (head[4] | head[5] << 8 | head[6] << 16 | (long)head[7] << 24);
-        fprintf(stderr, "winmm stand-in: PlaySound memory %.4s/%.4s %ld bytes (flags 0x%lx)\n",
+        fprintf(stderr, "winmm stand-in: PlaySound memory %.4s/%.4s %ld bytes (flags 0x%x)\n",
                 (char *)head, (char *)head + 8, size, flags);
         return 1;
     }
@@ -36,12 +36,12 @@ long PlaySound(const char *name, void *module, unsigned long flags)
             path[i] = '/';
     f = fopen(path, "rb");
     if (f == NULL) {
-        fprintf(stderr, "winmm stand-in: PlaySound cannot read %s (flags 0x%lx)\n", path, flags);
+        fprintf(stderr, "winmm stand-in: PlaySound cannot read %s (flags 0x%x)\n", path, flags);
         return 0;
     }
     while (fread(head, 1, 1, f) == 1)
         size++;
     fclose(f);
-    fprintf(stderr, "winmm stand-in: PlaySound %s %ld bytes (flags 0x%lx)\n", path, size, flags);
+    fprintf(stderr, "winmm stand-in: PlaySound %s %ld bytes (flags 0x%x)\n", path, size, flags);
     return 1;
 }

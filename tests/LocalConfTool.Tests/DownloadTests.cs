@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using AxMSCommLib;
 using JALLENIX.Tools.H8DownLoader;
@@ -30,18 +32,29 @@ namespace JALLENIX.Tests
             return new H8DownLoad(null, path, null).LoadDownLoadProgramDataSRecord(ref image);
         }
 
-        static List<string> Download(BoardLine line, string boot, string image, bool expected)
+        static List<string> Download(BoardLine line, string boot, string image, bool expected, H8DownLoad.EmH8Download silentFrom = H8DownLoad.EmH8Download.NotRunning)
         {
             List<string> stages = new List<string>();
             using (AxMSComm comm = new AxMSComm { CommPort = 1, Settings = "9600,n,8,1" })
             {
                 H8DownLoad download = new H8DownLoad(boot, image, comm);
                 download.OnAction += (e, ok) => { string s = e + (ok ? "" : " failed"); if (!stages.Contains(s)) stages.Add(s); };
-                Assert.True(expected == download.Download(), string.Join(",", stages));
+                // from that stage on the board waits for a boot entry byte and answers nothing else
+                download.OnAction += (e, ok) => { if (e == silentFrom) BoardMode(line, "BootSync"); };
+                BoardMode(line, "Password");
+                Task<bool> run = Task.Run(() => download.Download());
+                Assert.True(run.Wait(60000), "hangs after " + string.Join(",", stages));
+                Assert.True(expected == run.Result, string.Join(",", stages));
                 Assert.False(comm.PortOpen);
-                if (expected) Assert.Equal(299, download.SendByte);
+                Assert.Equal("9600,n,8,1", comm.Settings);
+                if (expected) Assert.Equal(300, download.SendByte);
             }
             return stages;
+        }
+
+        static void BoardMode(BoardLine line, string mode)
+        {
+            Priv.Set(line.Board, "mode", Enum.Parse(Priv.Get<object>(line.Board, "mode").GetType(), mode));
         }
 
         [Fact]
@@ -57,7 +70,7 @@ namespace JALLENIX.Tests
                     "BootProgramFileLoadStart", "BootProgramFileLoadEnd", "BootProgramSendStart", "BootProgramSendEnd",
                     "MainProgramFileLoadStart", "MainProgramFileLoadEnd", "MainProgramSendStart", "MainProgramSendBlockSent",
                     "MainProgramSendEnd", "DownloadEnd" }, Download(line, boot, image, true));
-                Assert.Equal(data.Take(299), line.Board.Flash.Take(299));
+                Assert.Equal(data, line.Board.Flash.Take(300));
             }
         }
 
@@ -74,10 +87,26 @@ namespace JALLENIX.Tests
         }
 
         [Fact]
+        public void ABadSRecordLineOrASilentBoardEndsTheDownloadAndRestoresThePort()
+        {
+            using (BoardLine line = new BoardLine())
+            {
+                string boot = Path.Combine(line.Folder, "boot.bin");
+                File.WriteAllBytes(boot, new byte[] { 1, 2, 3 });
+                string image = line.File("main.mot", Record(1, 0x0000, 1, 2));
+                Assert.Equal("DownloadEnd failed", Download(line, boot, line.File("bad.mot", "S1ZZ"), false).Last());
+                Assert.Equal(new[] { "BootProgramSendEnd failed", "DownloadEnd failed" },
+                    Download(line, boot, image, false, H8DownLoad.EmH8Download.CommConnectionInitEnd).Where(s => s.EndsWith("failed")));
+                Assert.Equal(new[] { "MainProgramSendEnd failed", "DownloadEnd failed" },
+                    Download(line, boot, image, false, H8DownLoad.EmH8Download.MainProgramSendStart).Where(s => s.EndsWith("failed")));
+            }
+        }
+
+        [Fact]
         public void SRecordsLoadAtTheirAddressesAndABadChecksumFails()
         {
             byte[] image = new byte[524288];
-            Assert.Equal(0x12345, Load(image, Record(1, 0x10, 1, 2), Record(2, 0x12345, 3), Record(3, 0x20, 4), "S9030000FC"));
+            Assert.Equal(0x12346, Load(image, Record(1, 0x10, 1, 2), Record(2, 0x12345, 3), Record(3, 0x20, 4), "S9030000FC", ""));
             Assert.Equal(new byte[] { 1, 2 }, image.Skip(0x10).Take(2));
             Assert.Equal(3, image[0x12345]);
             Assert.Equal(4, image[0x20]);

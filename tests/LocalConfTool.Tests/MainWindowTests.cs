@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using JALLENIX.Tools.LocalConfTool;
@@ -92,6 +93,16 @@ namespace JALLENIX.Tests
                 Assert.Equal(2, main.Get<Panel>("grpEditArea").Controls.OfType<RadioListBox>().Count());
                 Assert.Single(main.Get<Panel>("grpEditArea").Controls.OfType<CheckBox>());
                 Assert.Equal("高", main.Edit<RadioListBox>("速度段").SelectedItem);
+                // an item paints its own background over what was there, in any text color
+                RadioListBox speeds = main.Edit<RadioListBox>("速度段");
+                speeds.ForeColor = Color.Red;
+                using (Bitmap bmp = new Bitmap(speeds.Width, speeds.ItemHeight))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.Black);
+                    Priv.Call(speeds, "OnDrawItem", new DrawItemEventArgs(g, speeds.Font, new Rectangle(Point.Empty, bmp.Size), 0, DrawItemState.None));
+                    Assert.Equal(speeds.Parent.BackColor.ToArgb(), bmp.GetPixel(bmp.Width - 1, 0).ToArgb());
+                }
                 Assert.Equal("taro12s.wav", main.Get<JALLENIX.Lib.SoundPlay>("soundPlay").PlayFilePath);
 
                 main.Line.Board.Memory[0x101] = 0x64;

@@ -32,6 +32,8 @@ namespace JALLENIX.Tests
             byte[] packed = new Compress().RunCompress(text);
             Assert.InRange(packed.Length, 1, text.Length / 10);
             Assert.Equal(packed, new Compress().RunCompress(text));
+            // the end code and the flush outgrow twice a one-byte input
+            Assert.NotEmpty(new Compress().RunCompress(new byte[] { 0x41 }));
 
             // over 65536 coded symbols: the model must rescale its counts to keep the range coder going
             byte[] noise = new byte[120000];

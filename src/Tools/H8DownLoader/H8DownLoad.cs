@@ -131,6 +131,10 @@ namespace JALLENIX.Tools.H8DownLoader {
 		/// Index of the result byte in the two-byte block reply; the code accepts only 0x53 there.
 		/// </summary>
 		private const int	MAIN_PG_RECV_RESULT				=	1;
+		/// <summary>
+		/// Polls, 1 ms apart, that a reply may go without a byte before the stage fails.
+		/// </summary>
+		private const int	RECV_WAIT_MAX					=	2000;
 
 		//多重定義を防ぐためのイベント処理排他処理用変数
 		//＊使い方は自由
@@ -156,7 +160,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		/// </summary>
 		private int		sendByte		=-1;		//送信済バイト数
 		/// <summary>
-		/// Highest address loaded from the S-record file; -1 until loading succeeds.
+		/// One past the highest address loaded from the S-record file; -1 until loading succeeds.
 		/// </summary>
 		private int		mainProgramSize	=-1;		//メインプログラムサイズ
 
@@ -323,8 +327,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//---------------------------------------------------
 		public bool Download(){
 			// OnAction is raised without a null check, so a handler must be attached first;
-			// otherwise the exception lands in the catch below, and Download returns false without
-			// raising DownloadEnd.
+			// otherwise the exception lands in the catch below, and Download returns false.
 			try{//例外処理設定
 				DownloadNow = true;
 				//スレッドダウンロード開始
@@ -437,7 +440,17 @@ namespace JALLENIX.Tools.H8DownLoader {
 				DownloadNow = false;
 			}
 			catch{
-				//例外処理
+				//例外処理：ＳＩＯを戻し、ダウンロード終了＝異常を通知
+				try{
+					CommEnd();
+				}
+				catch{
+				}
+				try{
+					OnAction( EmH8Download.DownloadEnd, false );
+				}
+				catch{
+				}
 				DownloadNow = false;
 				//ダウンロードのキャンセル
 				return false;
@@ -465,8 +478,8 @@ namespace JALLENIX.Tools.H8DownLoader {
 				);
 			//SRECファイルのロード
 			size = LoadDownLoadProgramDataSRecord(ref pgBuf);
-			// size is the highest address written, not a byte count; 0 (no data in range) or -1 (a
-			// bad record checksum) ends the stage with failure.
+			// size is one past the highest address written; 0 (no data in range) or -1 (a bad
+			// record checksum) ends the stage with failure.
 			if(size < 1){
 				//ダウンロードファイルのロードを終了＝異常
 				OnAction(	//ここでデリゲート呼出
@@ -508,6 +521,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				byte[] recvbuf = new byte[MAIN_PG_SEND_BLOCK+MAIN_PG_RECV_CHECKSUM];
 				//受信バッファ
 				int recvbufLen = 0;	//受信バッファが指しているバイト位置
+				int wait = 0;
 				int j;
 				//メインプログラムダウンロード送信用アドレスの作成上位バイトから１バイトずつ計算
 				for( j = 0; j < MAIN_PG_SEND_ADD_BLOCK; j++ ) {
@@ -526,7 +540,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				}
 				//送信分の加算
 				for( j = 0; j < MAIN_PG_SEND_BLOCK; j++ ) {
-					checksum_send += sendbuf[j];
+					checksum_send += pgBuf[i+j];
 				}
 				//チェックサム
 				byte[] checksum = new byte[]{checksum_send};//1バイトの配列を作ってチェックサムの値を代入
@@ -548,6 +562,12 @@ namespace JALLENIX.Tools.H8DownLoader {
 						foreach( byte b in tmp ) {
 							recvbuf[recvbufLen++] = b;
 						}
+					}
+					else if( ++wait > RECV_WAIT_MAX ){
+						return false;	// 応答なし
+					}
+					else{
+						Thread.Sleep(1);
 					}
 				}
 
@@ -589,6 +609,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				byte[] cmpresstmpbuf;
 
 				int recvbufLen = 0;	//受信バッファが指しているバイト位置が０を指している
+				int wait = 0;
 
 				// When size equals i+256, the else branch also copies 256 bytes, so both branches
 				// agree at the boundary.
@@ -649,6 +670,12 @@ namespace JALLENIX.Tools.H8DownLoader {
 							recvbuf[recvbufLen++] = b;
 						}
 					}
+					else if( ++wait > RECV_WAIT_MAX ){
+						return false;	// 応答なし
+					}
+					else{
+						Thread.Sleep(1);
+					}
 				}
 				if(recvbuf[0] != checksum[0]){
 					Console.Error.WriteLine("Checksum Err");
@@ -678,7 +705,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//---------------------------------------------------
 		public int LoadDownLoadProgramDataSRecord( ref byte[] dat ) {
 			// Reads the S-record file line by line, writes each record's data into dat at its
-			// address, and returns the highest address written. It returns 0 when no S1 to S3 data
+			// address, and returns one past the highest address written. It returns 0 when no S1 to S3 data
 			// falls in range, and -1 at the first S1 to S3 record whose checksum fails.
 			FileInfo fi = new FileInfo( downLoadProgramFilePath );
 			StreamReader sr = fi.OpenText();
@@ -689,7 +716,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				char[] c = s.ToCharArray();
 				// Only lines starting with S are read; S1, S2 and S3 carry 4, 6 or 8 hex digits of
 				// address, and other record types such as S0 or S7 to S9 are skipped.
-				if( s[0] == 'S' ) {
+				if( s.StartsWith("S") ) {
 					int recsize = 0;
 					int tmpIndex = 0;
 
@@ -712,6 +739,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 							checkSum += rec;
 						}
 						if(checkSum != 0xFF){
+							sr.Close();
 							fi = null; sr = null;
 							return -1;
 						}
@@ -728,17 +756,18 @@ namespace JALLENIX.Tools.H8DownLoader {
 						if( bAddr < ROM_BUFFER ) {
 							//ROMバッファーの拡張
 							dataSize2 = (dataSize1 * 2) - (recsize + 2);
-							for( i = 0;i < dataSize2/2;i++ ) {
+							for( i = 0;i < dataSize2/2 && bAddr + i < ROM_BUFFER;i++ ) {
 								int aaa = bAddr + i;
 								dat[aaa] = Convert.ToByte(s.Substring(tmpIndex + i*2, 2), 16);
-								if( maxAddr < aaa ){
-									maxAddr = aaa;
+								if( maxAddr <= aaa ){
+									maxAddr = aaa + 1;
 								}
 							}
 						}
 					}
 				}
 			}
+			sr.Close();
 			fi = null; sr = null;
 			return maxAddr;
 		}
@@ -952,9 +981,10 @@ namespace JALLENIX.Tools.H8DownLoader {
 					return -1;
 				}
 				//ファイルアクセスストリーム
-				FileStream fs = fi.OpenRead();
-				//ブートプログラムのread
-				fs.Read(dat,0,(int)fi.Length);
+				using( FileStream fs = fi.OpenRead() ) {
+					//ブートプログラムのread
+					fs.Read(dat,0,(int)fi.Length);
+				}
 				return (int)fi.Length;
 			}
 			catch{
@@ -988,7 +1018,9 @@ namespace JALLENIX.Tools.H8DownLoader {
 			sendSize[1] = (byte)(size & 0x0FF);
 
 			SendComm( sendSize );	// ダウンロードプログラムサイズ送信
-			// Polls with no limit until at least two bytes have come back.
+			// Polls until at least two bytes have come back, failing after RECV_WAIT_MAX polls with
+			// nothing.
+			int wait = 0;
 			while( pos < 2 ){
 				byte[] recvBytes;
 				recvBytes = RecvComm();	//受信データ読み出し
@@ -997,6 +1029,12 @@ namespace JALLENIX.Tools.H8DownLoader {
 						resp[pos] = b;
 						pos++;
 					}
+				}
+				else if( ++wait > RECV_WAIT_MAX ){
+					return false;
+				}
+				else{
+					Thread.Sleep(1);
 				}
 			}
 			if( (sendSize[0] == resp[0])
@@ -1016,7 +1054,8 @@ namespace JALLENIX.Tools.H8DownLoader {
 			//ＪＡＶＡからシリアル送信すると、常に後ろに１ＣＨまたは２ＣＨ多い受信データが入ってくる。
 			//　なぜ２ＣＨかと言うと、０の時、公打ち状態で送信するとバッファにゴミ（１）と正しいデータ（０）と受信してしまう。
 			//ちなみに１はエントリーコードではない。
-			while( pos<size-1 ) {
+			int wait = 0;
+			while( pos<size ) {
 				byte[] tmp;
 				tmp = RecvComm();	//ＳＩＯから受信データ取得
 				if( tmp != null ){
@@ -1024,6 +1063,13 @@ namespace JALLENIX.Tools.H8DownLoader {
 						dat[pos]=b;
 						pos++;
 					}
+					wait = 0;
+				}
+				else if( ++wait > RECV_WAIT_MAX ){
+					return false;
+				}
+				else{
+					Thread.Sleep(1);
 				}
 			}
 			return true;

@@ -38,6 +38,8 @@ namespace System.Windows.Forms
             BackColor = Parent.BackColor;
           else
             BackColor = SystemColors.Control;
+          if(TransparentBrush != SystemBrushes.Control)
+            TransparentBrush.Dispose();
           TransparentBrush = new SolidBrush(BackColor);
           BorderStyle = BorderStyle.None;
         }
@@ -60,13 +62,13 @@ namespace System.Windows.Forms
       if(e.Index > Items.Count-1)
         return;
       int ButtonSize = e.Font.Height;
-      Brush TextBrush;
+      Brush TextBrush, OwnBrush = null;
       ButtonState Status=ButtonState.Normal;
       //文字の色
       if((e.State & DrawItemState.Disabled) > 0 || (e.State & DrawItemState.Grayed) > 0)
       {
         //無効
-        TextBrush = SystemBrushes.ControlText;
+        TextBrush = SystemBrushes.GrayText;
         Status=ButtonState.Inactive;
       }
       else if((e.State & DrawItemState.Selected) > 0 && !Transparent)
@@ -75,7 +77,7 @@ namespace System.Windows.Forms
       }
       else //通常文字の色
       {
-        TextBrush = SystemBrushes.FromSystemColor(this.ForeColor);
+        TextBrush = OwnBrush = new SolidBrush(this.ForeColor);
       }
       //選択
       if((e.State & DrawItemState.Selected) > 0)
@@ -83,6 +85,10 @@ namespace System.Windows.Forms
         Status |= ButtonState.Checked;
       }
 
+      if(Transparent)
+        e.Graphics.FillRectangle(TransparentBrush,e.Bounds);
+      else
+        e.DrawBackground();
       Rectangle rect=e.Bounds;
       rect.Width=ButtonSize;
       ControlPaint.DrawRadioButton(e.Graphics,rect,Status);
@@ -91,14 +97,18 @@ namespace System.Windows.Forms
       rect=new Rectangle(e.Bounds.X+ButtonSize+2,e.Bounds.Y,
         e.Bounds.Width-ButtonSize-2,e.Bounds.Height);
       e.Graphics.DrawString(Items[e.Index].ToString(),e.Font,TextBrush,rect,Align);
+      if(OwnBrush != null)
+        OwnBrush.Dispose();
     }
     protected override void OnParentChanged(EventArgs e)
     {
+      base.OnParentChanged(e);
       Transparent = IsTransparent;
     }
 
     protected override void OnParentBackColorChanged(System.EventArgs e)
     {
+      base.OnParentBackColorChanged(e);
       Transparent = IsTransparent;
     }
   }
