@@ -39,6 +39,13 @@ namespace JALLENIX.Tests
                     JALLENIXConfSettings set = Priv.Get<JALLENIXConfSettings>(frm, "jallenixConfSettings1");
                     Assert.Equal("12AB", set.BoardTypeList[0].BoardID);
                     set.BoardTypeList[0]["BoardRemarks"] = "changed";
+                    // a save that cannot write keeps the edit for the next one
+                    string path = MyConfig.SettingConfigurationFile.Replace('\\', '/');
+                    File.Move(path, path + ".away");
+                    Directory.CreateDirectory(path);
+                    Assert.ThrowsAny<System.Exception>(() => Priv.Call(frm, "menuSave_Click", null, System.EventArgs.Empty));
+                    Directory.Delete(path);
+                    File.Move(path + ".away", path);
                     Dialogs.Answer(f => { message = Dialogs.Text(f); Dialogs.Close(f); return true; });
                     Priv.Call(frm, "menuSave_Click", null, System.EventArgs.Empty);
                 }
@@ -86,7 +93,7 @@ namespace JALLENIX.Tests
             Assert.Equal(new[] { "OFF", "ON" }, common.AddressSettings.dataList.Select(r => r["Lable"]).ToArray());
 
             DataAdapter shared = new DataAdapter("0201", set.BoardTypeList[0].GetGroupList1Rows()[0].GetDataGroups1Rows()[1]);
-            Assert.Equal("共通値", shared.DataGroups.addressSettings.Single()["Lable"]);
+            Assert.Equal(new[] { "共通値", "共通段" }, shared.DataGroups.addressSettings.Select(r => r["Lable"]));
 
             Assert.Equal(ContentAlignment.MiddleRight, Walk(commands, "生データ").AddressSettings.layOutLableTextAlign);
             Assert.Equal(ContentAlignment.MiddleLeft, Walk(basic, "速度").AddressSettings.layOutLableTextAlign);

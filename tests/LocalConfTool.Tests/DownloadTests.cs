@@ -144,6 +144,13 @@ namespace JALLENIX.Tests
                 Assert.Equal("12AB", login.SelectBoardList()["BoardID"]);
                 Assert.False(comm.PortOpen);
             }
+            // without a serial control nothing is probed and the given ports stay
+            using (FrmLogin login = new FrmLogin(set.BoardTypeList.Select(), new[] { "COM3" }))
+            {
+                login.Show();
+                Priv.Call(login, "CheckCommPort");
+                Assert.Equal(new object[] { "COM3" }, Priv.Get<ComboBox>(login, "cmbPort").Items.Cast<object>());
+            }
         }
     }
 }

@@ -67,6 +67,7 @@ namespace JALLENIX.Tests
             timer.Tick += (s, e) =>
             {
                 if (answers.Count == 0) return;
+                answered.RemoveAll(f => !f.Visible); // a file dialog's form comes back for its next use
                 foreach (Form f in Application.OpenForms)
                 {
                     if (!f.Modal || !f.Visible || answered.Contains(f)) continue;

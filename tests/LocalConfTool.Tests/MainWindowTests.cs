@@ -134,6 +134,22 @@ namespace JALLENIX.Tests
                 Assert.Contains(MyConfig.WriteStringMaxErr, seen);
                 // a too-long string is cut to its size and written
                 Assert.Equal(new byte[] { 0x01, 0x2C, 0x41, 0x42, 0x43, 0x44, 0x45, 0x46, 0x47, 0x48, 0 }, main.Line.Board.Memory.Skip(0x100).Take(11));
+
+                // a scaled value written twice without read-back is scaled once
+                main.Select("拡張設定");
+                main.Edit<TextBox>("回数").Text = "5";
+                main.Click("tbtWriteData");
+                main.Idle();
+                main.Click("tbtWriteData");
+                main.Idle();
+                Assert.Equal(new byte[] { 0, 50 }, main.Line.Board.Memory.Skip(0x140).Take(2));
+
+                // a radio list of a common address list
+                main.Select("共通設定");
+                main.Edit<RadioListBox>("共通段").SelectedIndex = 1;
+                main.Click("tbtWriteData");
+                main.Idle();
+                Assert.Equal(1, main.Line.Board.Memory[0x151]);
             }
         }
 

@@ -27,11 +27,12 @@ namespace JALLENIX.Tests
             protocol.Endianness = BoardSettingProtocol.ByteOrder.LIL_ENDIAN;
             protocol.SetRecvBuff("0010=1234AB\r\n");
             protocol.SetRecvBuff("0020 : 01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E 0F 10  ................\r");
-            protocol.SetRecvBuff("12AB\rV1.02 (Dec 18 2026 10:00:00)\rNow =26/12/18 10:00:00\rpass");
+            protocol.SetRecvBuff("0030 : 01 02\r12AB\rV1.02 (Dec 18 2026 10:00:00)\rNow =26/12/18 10:00:00\rpass");
             protocol.SetRecvBuff("word>");
             Assert.Equal(new[] {
                 "data 10 AB3412",
                 "data 20 01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E 0F 10",
+                "data 30 01 02",
                 "system:12AB", "system 12AB",
                 "version:V1.02 (Dec 18 2026 10:00:00)", "version Dec 18 2026 10:00:00",
                 "time:26/12/18 10:00:00",

@@ -51,7 +51,15 @@ namespace JALLENIX.Tests
             {
                 main.Line.Board.Memory[0x100] = 0x01;
                 main.Line.Board.Memory[0x101] = 0xF4;
+                // a node with nothing to read is refused, and reading goes on as before
+                string seen = null;
+                main.Select("コマンド");
+                Dialogs.Answer(f => Dialogs.Close(f), f => Dialogs.Click(f, "OK"), Choose(main.Get<SaveFileDialog>("saveFileDialog1"), NewFile()),
+                    f => { seen = Dialogs.Text(f); return Dialogs.Close(f); });
+                main.Click("tbtSaveFile");
+                Assert.Contains(MyConfig.SaveFileParamErr, seen);
                 main.Select("基本設定");
+                Assert.Equal("500", main.Edit<TextBox>("速度").Text);
                 Dialogs.Answer(f => Dialogs.Close(f),
                     f => { Priv.Get<TextBox>(f, "txtIO").Text = "before the update"; return Dialogs.Click(f, "OK"); },
                     Choose(main.Get<SaveFileDialog>("saveFileDialog1"), file));
@@ -72,6 +80,14 @@ namespace JALLENIX.Tests
             string file = Image("12AB", "factory settings");
             using (MainWindow main = new MainWindow())
             {
+                // another board's file is refused, and reading goes on as before
+                string seen = null;
+                Dialogs.Answer(Choose(main.Get<OpenFileDialog>("openFileDialog1"), Image("9999", "")), f => { seen = Dialogs.Text(f); return Dialogs.Close(f); });
+                main.Click("tbtLoadFile");
+                Assert.Contains(MyConfig.LoadAgentIdErr, seen);
+                main.Line.Board.Memory[0x101] = 0x07;
+                main.Select("基本設定");
+                Assert.Equal("7", main.Edit<TextBox>("速度").Text);
                 string comment = null;
                 Dialogs.Answer(Choose(main.Get<OpenFileDialog>("openFileDialog1"), file),
                     f => { comment = Dialogs.Text(f); return Dialogs.Click(f, "OK"); });

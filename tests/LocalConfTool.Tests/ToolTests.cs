@@ -69,6 +69,7 @@ namespace JALLENIX.Tests
             using (FrmDialog dlg = new FrmDialog(FrmDialog.Action.LOAD, "saved"))
             {
                 dlg.Show();
+                Assert.True(dlg.ClientRectangle.Contains(Priv.Get<Button>(dlg, "btnCancel").Bounds));
                 Priv.Get<Button>(dlg, "btnCancel").PerformClick();
                 Assert.Equal(DialogResult.Cancel, dlg.DlgResult);
                 Assert.Equal("", dlg.CommentString);

@@ -450,7 +450,7 @@ namespace JALLENIX.Tools.LocalConfTool
             if (aMatch.Success) 
             {
                 data = lineBuf.Split(COMMAND_CMD_DATA_SPLIT_DUMP);
-                OnRecvDataCallBack(Convert.ToInt32(data[0].Trim(), 16), data[1].Substring(0, 50).Trim() );
+                OnRecvDataCallBack(Convert.ToInt32(data[0].Trim(), 16), data[1].Substring(0, Math.Min(50, data[1].Length)).Trim() );
                 return;
             }
 
@@ -526,7 +526,16 @@ namespace JALLENIX.Tools.LocalConfTool
                 int seq = 1;
                 foreach (string lineBuf in Buff)
                 {
-                    PerseRecvData(lineBuf,  seq++==bufCount?true:false );
+                    // a line that fails is reported and the lines after it are still handled
+                    try
+                    {
+                        PerseRecvData(lineBuf,  seq++==bufCount?true:false );
+                    }
+                    catch (Exception e)
+                    {
+                        Console.Error.WriteLine(e.Message + "\n" + e.Source + "\n"
+                            + e.StackTrace);
+                    }
                 }
                 Buff.Clear();
             }

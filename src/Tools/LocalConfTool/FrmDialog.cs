@@ -207,9 +207,9 @@ namespace JALLENIX.Tools.LocalConfTool
 				this.Controls.Add(this.lblDisplay);
 				this.Text = MyConfig.LoadProgressBar;
 				// The label uses AutoSize, so its size already fits the comment; the window is
-				// made 50 pixels wider and 110 taller than the label to leave room for the
-				// buttons.
-				this.Size = new System.Drawing.Size(this.lblDisplay.Size.Width+50,this.lblDisplay.Size.Height+110);
+				// made 50 pixels wider and 110 taller than the label, and no smaller than the
+				// SAVE dialog, to leave room for the buttons.
+				this.ClientSize = new System.Drawing.Size(Math.Max(this.lblDisplay.Size.Width+50,300),Math.Max(this.lblDisplay.Size.Height+110,135));
 			}
 
 			//OK,Cancelボタンの作成

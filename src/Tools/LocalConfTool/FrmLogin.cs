@@ -3,7 +3,7 @@
  * serial settings and version info. The form closes with both choices left in its combo boxes, and
  * the caller reads them through SelectBoardList and SelectedCommPort. Cancel or Escape clears the
  * board choice, so SelectBoardList then returns null. While the form is open, a timer rescans
- * every three seconds by trying to open ports 0 to 23 on the shared MSComm control. It refills the
+ * every three seconds by trying to open ports 1 to 24 on the shared MSComm control. It refills the
  * port list only when the set of openable ports changes, and the scan pauses while the board list
  * is dropped down.
  */
@@ -81,6 +81,7 @@ namespace JALLENIX.Tools.LocalConfTool
             this.cmbBoardList.SelectedIndexChanged += new System.EventHandler(this.cmbBoardList_SelectedIndexChanged);
             this.cmbBoardList.DropDownStyleChanged += new System.EventHandler(this.cmbBoardList_DropDownStyleChanged);
             this.cmbBoardList.SelectionChangeCommitted += new System.EventHandler(this.cmbBoardList_SelectionChangeCommitted);
+            this.cmbBoardList.DropDownClosed += new System.EventHandler(this.cmbBoardList_SelectionChangeCommitted);
             // 
             // btLogin
             // 
@@ -355,11 +356,15 @@ namespace JALLENIX.Tools.LocalConfTool
 
         private string[] AxMSComm_GetPortNames(out int count)
         {
+            // Without a control (the two-argument constructor) nothing can be probed, and the
+            // supplied list stays.
+            count = 0;
+            if (comm1 == null) return null;
             // Uses a fixed array of 24 slots filled from the front; slots past count stay null,
             // which is why the loops that read it skip nulls.
             string[] ports = new string[24];
             int ind = 0;
-            for (short i = 0; i < 24; i++)
+            for (short i = 1; i <= 24; i++)
             {
                 try
                 {
@@ -410,7 +415,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
         private void cmbBoardList_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            // Restarts the port scan once a board choice is committed.
+            // Restarts the port scan once a board choice is committed or the list closes.
             this.tmrCommCheck.Enabled = true;
         }
 

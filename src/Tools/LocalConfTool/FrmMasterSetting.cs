@@ -153,10 +153,10 @@ namespace JALLENIX.Tools.LocalConfTool
 			// since the last load or save.
 			if(jallenixConfSettings1.HasChanges()){
 
-				// Accepting first clears the change state, so a second Save with no new edits does
-				// nothing; WriteXml then writes the current values.
-				jallenixConfSettings1.AcceptChanges();
+				// The changes are accepted only once written, so a Save whose write failed can be
+				// made again; a second Save with no new edits does nothing.
 				jallenixConfSettings1.WriteXml(MyConfig.SettingConfigurationFile);
+				jallenixConfSettings1.AcceptChanges();
 
 				MessageBox.Show(this,"保存しました");
 			}

@@ -83,6 +83,7 @@ namespace JALLENIX.Tools.LocalConfTool
             {
                 MessageBox.Show(ex.Message);
                 Application.Exit();
+                return;
             }
             if(isUpdate == false)
             {

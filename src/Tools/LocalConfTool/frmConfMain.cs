@@ -1110,13 +1110,13 @@ namespace JALLENIX.Tools.LocalConfTool
 			if(dataType.Equals((int)BoardSettingProtocol.DataTypes.BIT)) {
 				ListType listType = (ListType)data.AddressSettings.listType;
 				int checkBoxWidth;
-				if(iTXT_WIDTH.Equals(0)) {
+				if(!iTXT_WIDTH.Equals(0)) {
 					checkBoxWidth = iTXT_WIDTH;
 				}else {
 					checkBoxWidth = iDEF_CHECKBOX_WIDTH;
 				}
 				if(data.AddressSettings.lable.Equals("")) {
-					editLblTitle.Width = 50;
+					grpEditArea.Controls["editLblTitle" + index].Width = 50;
 				}
 				switch(listType) {
 					case ListType.COMBO_CHECK:
@@ -1578,7 +1578,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			DataRow origRow = null;
 			if(((DataRow)cb.Tag).GetType().Equals(typeof(JALLENIXConfSettings.AddressSettings8Row))) {
 				data.Extract((DataRow) this.tvMenu.SelectedNode.Tag);
-				data.Extract((DataRow)cb.SelectedItem);
+				data.Extract((DataRow)cb.Tag);
 			}
 			if(!data.DataGroups.allDataEdit) {
 				foreach (DataRow dataRow in data.DataGroups.addressSettings) {
@@ -2094,6 +2094,7 @@ namespace JALLENIX.Tools.LocalConfTool
 					this.jallenixConfSettingsCurrent.ReadXml(boardType.ConfFileName,XmlReadMode.IgnoreSchema);
 				} catch(Exception Err) {
 					this.trace.LogTrace("RocsAgentLogin:: "+ boardType.BoardName +" "+ Err.Message);
+					throw;
 				}
 				boardType = (JALLENIXConfSettings.BoardTypeListRow)this.jallenixConfSettingsCurrent.BoardTypeList.Rows[0];
                 this.AxMSComm_OpenPort(porNumb , boardType.BaudRate , boardType.Parity , boardType.ByteSize , boardType.StopBit);
@@ -2114,6 +2115,9 @@ namespace JALLENIX.Tools.LocalConfTool
 				trace.LogTrace("RocsAgentLogin:: " + err.Message);
                 SetLogText(err.Message);
             }
+			finally {
+				frmLogin.Dispose();
+			}
         }
 
         private void RocsAgentLogout() {
@@ -2742,7 +2746,10 @@ namespace JALLENIX.Tools.LocalConfTool
 				if(dataType.Equals((int)BoardSettingProtocol.DataTypes.INT)) {
 					buf = System.Convert.ToInt64(data.AddressSettings.valueData , 10);
 					buf *= data.AddressSettings.scale;
+					// The board gets the scaled value; the row keeps the value as entered.
+					object entered = row["Value"];
 					data.SetValue(row , buf.ToString());
+					row["Value"] = entered;
 					if(buf < data.AddressSettings.minimum) {
 						string minErr = MyConfig.WriteMinErr;
 						MessageBox.Show(minErr , data.AddressSettings.lable , MessageBoxButtons.OK , MessageBoxIcon.Error);
@@ -2997,6 +3004,7 @@ namespace JALLENIX.Tools.LocalConfTool
 									ReadFromList((int)ide.Key , (int)ide.Value);
 								}
 								if(paramGrpAddrList.Count.Equals(0)) {
+									this.flgParamSaving = false;
 									MessageBox.Show(MyConfig.SaveFileParamErr);
 									return;
 								}
@@ -3235,6 +3243,8 @@ namespace JALLENIX.Tools.LocalConfTool
 					frmProgressBar = new FrmDialog(eepFileBackup.EEPsize , (int)command , FrmDialog.Action.LOAD, this.eepFileBackup.VersionInfo);
 					frmProgressBar.ShowDialog();
 				}
+			} else {
+				flgLoading = false;
 			}
 			this.tvMenu_DisplaySelectedItem((DataRow)this.currNode.Tag , this.currNode.Nodes.Count);
 		}
@@ -3248,7 +3258,7 @@ namespace JALLENIX.Tools.LocalConfTool
 		private string[] AxMSComm_GetPortNames() {	//NOTE かなり時間かかる
 			string[] retVal = new string[24];
 			int cntr = 0;
-			for(int ports = 0 ; ports < 24 ; ports++) {
+			for(int ports = 1 ; ports <= 24 ; ports++) {
 				try {
 					axMSComm1.CommPort = (short) ports;
 					axMSComm1.PortOpen = true;
