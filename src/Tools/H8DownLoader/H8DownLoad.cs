@@ -132,7 +132,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		/// </summary>
 		private const int	MAIN_PG_RECV_RESULT				=	1;
 		/// <summary>
-		/// Polls, 1 ms apart, that a reply may go without a byte before the stage fails.
+		/// Polls, 1 ms apart, that may find nothing while a reply is awaited before the stage fails.
 		/// </summary>
 		private const int	RECV_WAIT_MAX					=	2000;
 
@@ -705,8 +705,8 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//---------------------------------------------------
 		public int LoadDownLoadProgramDataSRecord( ref byte[] dat ) {
 			// Reads the S-record file line by line, writes each record's data into dat at its
-			// address, and returns one past the highest address written. It returns 0 when no S1 to S3 data
-			// falls in range, and -1 at the first S1 to S3 record whose checksum fails.
+			// address, and returns one past the highest address written. It returns 0 when no S1
+			// to S3 data falls in range, and -1 at the first S1 to S3 record whose checksum fails.
 			FileInfo fi = new FileInfo( downLoadProgramFilePath );
 			StreamReader sr = fi.OpenText();
 			int maxAddr = 0;
