@@ -25,6 +25,9 @@ namespace JALLENIX.Tools.LocalConfTool
         /// <summary>デフォルトのタイム・アウト時間定義</summary>
         private const int    CONNECTION_TIMER_MSEC_DEF = 60000;
 
+        /// <summary>基板の文字列(STRING)の文字コード</summary>
+        public static readonly System.Text.Encoding StringEncoding = System.Text.Encoding.GetEncoding("shift_jis");
+
         /// <summary>先頭文字”^cmd&gt;”の判定正規表現定義</summary>
         private const string COMMAND_HEADER_CMD        = @"^cmd\>";
 
@@ -705,9 +708,9 @@ namespace JALLENIX.Tools.LocalConfTool
                     break;
                 case DataTypes.STRING:
                     buf = "";
-                    foreach (char c in val.ToCharArray())
+                    foreach (byte c in StringEncoding.GetBytes(val))
                     {
-                        buf += ((byte)c).ToString("X02");
+                        buf += c.ToString("X02");
                     }
                     if (length > 0)
                     {

@@ -66,7 +66,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
 		private TreeNode currNode;
 
-		private int oldNodeIndex = -1;
+		private TreeNode oldNode;
 
 		private string appConfigVer = "0200";
 
@@ -1750,9 +1750,8 @@ namespace JALLENIX.Tools.LocalConfTool
 		private void tvMenu_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e) {
 			TreeNode tn = tvMenu.GetNodeAt(e.X , e.Y);
 			if(tn != null) {
-				int indexVal = tn.Index;
-				if(indexVal != oldNodeIndex) {
-					oldNodeIndex = indexVal;
+				if(tn != oldNode) {
+					oldNode = tn;
 					if(toolTip1 != null) {
 						if(toolTip1.Active) {
 							toolTip1.Active = false;
@@ -2464,14 +2463,16 @@ namespace JALLENIX.Tools.LocalConfTool
 					break;
 				case BoardSettingProtocol.DataTypes.STRING:
 					cntr.Clear();
+					System.IO.MemoryStream bytes = new System.IO.MemoryStream();
 					try {
 						for(int sCounter = 0 ; sCounter < val.Length ; sCounter += 2) {
 							buf = System.Convert.ToByte(val.Substring(sCounter , 2) , 16);
-							cntr.AppendText(((char)buf).ToString());
+							bytes.WriteByte(buf);
 						}
 					} catch(Exception Err) {
 						trace.LogTrace("UpdateDisplay_TextBox:: "+ Err.Message);
 					}
+					cntr.AppendText(BoardSettingProtocol.StringEncoding.GetString(bytes.ToArray()));
 					break;
 				case BoardSettingProtocol.DataTypes.RAWSTRING:
 				case BoardSettingProtocol.DataTypes.TIME:
@@ -2778,10 +2779,13 @@ namespace JALLENIX.Tools.LocalConfTool
 				if(dataType.Equals((int)BoardSettingProtocol.DataTypes.STRING)) {
 					bufStr = data.AddressSettings.valueData;
 					int maxLen = data.AddressSettings.dataSize;
-					if(bufStr.Length > maxLen) {
+					if(BoardSettingProtocol.StringEncoding.GetByteCount(bufStr) > maxLen) {
 						string strErr = MyConfig.WriteStringMaxErr;
 						MessageBox.Show(strErr , data.AddressSettings.lable , MessageBoxButtons.OK , MessageBoxIcon.Warning);
-						data.SetValue(row , bufStr.Remove(maxLen , bufStr.Length - maxLen));
+						while(BoardSettingProtocol.StringEncoding.GetByteCount(bufStr) > maxLen) {
+							bufStr = bufStr.Remove(bufStr.Length - 1);
+						}
+						data.SetValue(row , bufStr);
 					}
 				}
 				boardDataType = (BoardSettingProtocol.DataTypes)dataType;
