@@ -2,7 +2,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
 {
     /// <summary>
-    /// 描述本地参数数据库表结构的数据集类.
+    /// The tables of the board definition files.
     /// </summary>
     public partial class JALLENIXConfSettings : global::System.Data.DataSet
     {
@@ -58,12 +58,12 @@ namespace JALLENIX.Tools.LocalConfTool
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.cq += value;
+                    this.addressSettingTemplateListRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.cq -= value;
+                    this.addressSettingTemplateListRowChanged -= value;
                 }
             }
 
@@ -72,12 +72,12 @@ namespace JALLENIX.Tools.LocalConfTool
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.cr += value;
+                    this.addressSettingTemplateListRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.cr -= value;
+                    this.addressSettingTemplateListRowChanging -= value;
                 }
             }
 
@@ -86,12 +86,12 @@ namespace JALLENIX.Tools.LocalConfTool
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.cs += value;
+                    this.addressSettingTemplateListRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.cs -= value;
+                    this.addressSettingTemplateListRowDeleted -= value;
                 }
             }
 
@@ -100,12 +100,12 @@ namespace JALLENIX.Tools.LocalConfTool
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.ct += value;
+                    this.addressSettingTemplateListRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.ct -= value;
+                    this.addressSettingTemplateListRowDeleting -= value;
                 }
             }
 
@@ -174,36 +174,36 @@ namespace JALLENIX.Tools.LocalConfTool
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if ((this.cq != null))
+                if ((this.addressSettingTemplateListRowChanged != null))
                 {
-                    this.cq(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
+                    this.addressSettingTemplateListRowChanged(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if ((this.cr != null))
+                if ((this.addressSettingTemplateListRowChanging != null))
                 {
-                    this.cr(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
+                    this.addressSettingTemplateListRowChanging(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if ((this.cs != null))
+                if ((this.addressSettingTemplateListRowDeleted != null))
                 {
-                    this.cs(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
+                    this.addressSettingTemplateListRowDeleted(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if ((this.ct != null))
+                if ((this.addressSettingTemplateListRowDeleting != null))
                 {
-                    this.ct(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
+                    this.addressSettingTemplateListRowDeleting(this, new AddressSettingTemplateListRowChangeEvent(((AddressSettingTemplateListRow)(e.Row)), e.Action));
                 }
             }
 
@@ -214,7 +214,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>
-        ///表示强类型的的行在AddressSettingTemplateList表。
+        ///Represents strongly named DataRow class.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class AddressSettingTemplateListRow : global::System.Data.DataRow
@@ -234,7 +234,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>
-        ///代表强类型的行更改事件在AddressSettingTemplateList表。
+        ///Row event argument class
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class AddressSettingTemplateListRowChangeEvent : global::System.EventArgs
@@ -267,7 +267,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>
-        ///代表强类型在AddressSettingTemplate表。
+        ///Represents the strongly named DataTable class.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class AddressSettingTemplateDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
@@ -622,7 +622,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>
-        ///表示强类型的的行在AddressSettingTemplate表。
+        ///Represents strongly named DataRow class.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class AddressSettingTemplateRow : global::System.Data.DataRow
@@ -959,7 +959,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>
-        ///代表强类型行更改事件在AddressSettingTemplate表。
+        ///Row event argument class
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class AddressSettingTemplateRowChangeEvent : global::System.EventArgs
@@ -993,7 +993,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>
-        ///代表强类型在CommonAddrListGroups表。
+        ///Represents the strongly named DataTable class.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class CommonAddrListGroupsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
@@ -1001,13 +1001,13 @@ namespace JALLENIX.Tools.LocalConfTool
 
             private global::System.Data.DataColumn columnCommonAddrListGroups_Id;
 
-            private CommonAddrListGroupsRowChangeEventHandler cy;
+            private CommonAddrListGroupsRowChangeEventHandler commonAddrListGroupsRowChanged;
 
-            private CommonAddrListGroupsRowChangeEventHandler cz;
+            private CommonAddrListGroupsRowChangeEventHandler commonAddrListGroupsRowChanging;
 
-            private CommonAddrListGroupsRowChangeEventHandler da;
+            private CommonAddrListGroupsRowChangeEventHandler commonAddrListGroupsRowDeleted;
 
-            private CommonAddrListGroupsRowChangeEventHandler db;
+            private CommonAddrListGroupsRowChangeEventHandler commonAddrListGroupsRowDeleting;
 
             internal CommonAddrListGroupsDataTable() :
                     base("CommonAddrListGroups")

@@ -7290,10 +7290,10 @@ namespace JALLENIX.Tools.LocalConfTool
             private DataColumn columnValue;
             private DataColumn columnLable;
             private DataColumn columnAddressSettings1_Id;
-            private DataList1RowChangeEventHandler ao;
-            private DataList1RowChangeEventHandler ap;
-            private DataList1RowChangeEventHandler aq;
-            private DataList1RowChangeEventHandler ar;
+            private DataList1RowChangeEventHandler dataList1RowChanged;
+            private DataList1RowChangeEventHandler dataList1RowChanging;
+            private DataList1RowChangeEventHandler dataList1RowDeleted;
+            private DataList1RowChangeEventHandler dataList1RowDeleting;
 
             internal DataList1DataTable() : base("DataList1")
             {
@@ -7328,10 +7328,10 @@ namespace JALLENIX.Tools.LocalConfTool
         public partial class AddressSettingTemplateListDataTable
         {
             private DataColumn columnAddressSettingTemplateList_Id;
-            private AddressSettingTemplateListRowChangeEventHandler cq;
-            private AddressSettingTemplateListRowChangeEventHandler cr;
-            private AddressSettingTemplateListRowChangeEventHandler cs;
-            private AddressSettingTemplateListRowChangeEventHandler ct;
+            private AddressSettingTemplateListRowChangeEventHandler addressSettingTemplateListRowChanged;
+            private AddressSettingTemplateListRowChangeEventHandler addressSettingTemplateListRowChanging;
+            private AddressSettingTemplateListRowChangeEventHandler addressSettingTemplateListRowDeleted;
+            private AddressSettingTemplateListRowChangeEventHandler addressSettingTemplateListRowDeleting;
 
             internal AddressSettingTemplateListDataTable() : base("AddressSettingTemplateList")
             {

@@ -73,36 +73,36 @@ namespace JALLENIX.Tools.LocalConfTool
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.ao != null)
+                if (this.dataList1RowChanged != null)
                 {
-                    this.ao(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
+                    this.dataList1RowChanged(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.ap != null)
+                if (this.dataList1RowChanging != null)
                 {
-                    this.ap(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
+                    this.dataList1RowChanging(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.aq != null)
+                if (this.dataList1RowDeleted != null)
                 {
-                    this.aq(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
+                    this.dataList1RowDeleted(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.ar != null)
+                if (this.dataList1RowDeleting != null)
                 {
-                    this.ar(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
+                    this.dataList1RowDeleting(this, new DataList1RowChangeEvent((DataList1Row) e.Row, e.Action));
                 }
             }
 
