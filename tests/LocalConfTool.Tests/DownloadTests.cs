@@ -66,7 +66,7 @@ namespace JALLENIX.Tests
                 string boot = Path.Combine(line.Folder, "boot.bin");
                 File.WriteAllBytes(boot, Enumerable.Range(0, 600).Select(i => (byte)i).ToArray());
                 string image = line.File("main.mot", "S0030000FC", Record(1, 0x0000, data.Take(200).ToArray()), Record(2, 0x0000C8, data.Skip(200).ToArray()), "S9030000FC");
-                Assert.Equal(new[] { "DownloadStart", "CommDisconnet", "CommConnet", "CommConnectionInitStart", "CommConnectionInitEnd",
+                Assert.Equal(new[] { "DownloadStart", "CommDisconnect", "CommConnect", "CommConnectionInitStart", "CommConnectionInitEnd",
                     "BootProgramFileLoadStart", "BootProgramFileLoadEnd", "BootProgramSendStart", "BootProgramSendEnd",
                     "MainProgramFileLoadStart", "MainProgramFileLoadEnd", "MainProgramSendStart", "MainProgramSendBlockSent",
                     "MainProgramSendEnd", "DownloadEnd" }, Download(line, boot, image, true));

@@ -5,7 +5,7 @@
  * each answered with a checksum echo and a result byte. Download drives the sequence, saves the
  * port settings first, restores them through CommEnd afterwards and reports every stage through
  * OnAction with a success flag. Callers construct it with the two file paths and the control,
- * attach OnAction, call Download or DownloadThreed, and read SendByte and MainProgramSize for
+ * attach OnAction, call Download or DownloadThread, and read SendByte and MainProgramSize for
  * progress.
  */
 using System;
@@ -31,8 +31,8 @@ namespace JALLENIX.Tools.H8DownLoader {
 			/// </summary>
 			NotRunning					=	0,
 			DownloadStart				=	1,
-			CommDisconnet				=	2,
-			CommConnet					=	3,
+			CommDisconnect				=	2,
+			CommConnect					=	3,
 			CommConnectionInitStart		=	4,
 			CommConnectionInitEnd		=	5,
 			BootProgramFileLoadStart	=	6,
@@ -77,7 +77,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//---------------------------------------------------
 		//イベント処理状態用デリゲート定義
 		//---------------------------------------------------
-		public delegate bool MyDelgate();
+		public delegate bool MyDelegate();
 		/// <summary>
 		/// Receives the stage and whether it succeeded; stages that only mark a start always pass
 		/// true.
@@ -102,12 +102,12 @@ namespace JALLENIX.Tools.H8DownLoader {
 		/// LoadBootProgram fail.
 		/// </summary>
 		private const int	SEND_BYTESIZE_55				=	4096;
-		private const int	MOT_FOMAT_1_HEDEADER_LEN		=	2;
-		private const int	MOT_FOMAT_2_BYTECOUNT_LEN		=	2;
-		private const int	MOT_FOMAT_3_LINELENGTH_S1_LEN	=	4;
-		private const int	MOT_FOMAT_3_LINELENGTH_S2_LEN	=	6;
-		private const int	MOT_FOMAT_3_LINELENGTH_S3_LEN	=	8;
-		private const int	MOT_FOMAT_4_CHECKSUM_LEN		=	2;
+		private const int	MOT_FORMAT_1_HEADER_LEN		=	2;
+		private const int	MOT_FORMAT_2_BYTECOUNT_LEN		=	2;
+		private const int	MOT_FORMAT_3_LINELENGTH_S1_LEN	=	4;
+		private const int	MOT_FORMAT_3_LINELENGTH_S2_LEN	=	6;
+		private const int	MOT_FORMAT_3_LINELENGTH_S3_LEN	=	8;
+		private const int	MOT_FORMAT_4_CHECKSUM_LEN		=	2;
 		/// <summary>
 		/// Size of the main program image buffer (512 KiB); S-record data at addresses of 524288 or
 		/// more is ignored.
@@ -122,7 +122,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		/// </summary>
 		private const int	MAIN_PG_SEND_BLOCK				=	128;
 		/// <summary>
-		/// Block length used by SendMainProgramCommpress, the path Download takes; the last block
+		/// Block length used by SendMainProgramCompress, the path Download takes; the last block
 		/// may be shorter.
 		/// </summary>
 		private const int	MAIN_PG_SEND_BLOCK_MAX			=	256;
@@ -146,7 +146,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//　クラス側ラッパを用意したほうが良い。
 		//　ここでは簡略化のためラッパは用意していない。
 		//　OnActionイベントの多重定義を禁止する一つの手法がハンドラ内の
-		//　多重起動防效ﾃ御する方法である。
+		//　多重起動防止制御する方法である。
 		//　（このクラスではこの方法を採用している。）
 		//---------------------------------------------------
 		public event H8DownloadEventHandler OnAction;
@@ -316,7 +316,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//---------------------------------------------------
 		//ダウンロードメインルーチン・アクション2
 		//---------------------------------------------------
-		public void DownloadThreed(){
+		public void DownloadThread(){
 			// Discards Download's result; its void, parameterless shape fits ThreadStart, so it
 			// can run on a worker thread, and the outcome is then seen only through the
 			// DownloadEnd event.
@@ -352,7 +352,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				}
 				//ＳＩＯ切断
 				OnAction(	//ここでデリゲート呼出
-							EmH8Download.CommDisconnet,
+							EmH8Download.CommDisconnect,
 							true
 					);
 				// Both buffers are emptied while the port is closed, followed by a 50 ms pause
@@ -367,11 +367,11 @@ namespace JALLENIX.Tools.H8DownLoader {
 				msComm.SThreshold=0;
 				msComm.Settings = "19200,n,8,1";
 				// Binary input mode makes Input return byte arrays, which RecvComm casts directly.
-				msComm.InputMode = (MSCommLib.InputModeConstants)MSCommLib.InputModeConstants.comInputModeBinary;
+				msComm.InputMode = MSCommLib.InputModeConstants.comInputModeBinary;
 				msComm.PortOpen = true;
 				//ＳＩＯ(4800-->19200)
 				OnAction(	//ここでデリゲート呼出
-							EmH8Download.CommConnet,
+							EmH8Download.CommConnect,
 							true
 					);
 				// Waits 100 ms after opening at 19200 baud before the boot stage begins.
@@ -395,7 +395,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				msComm.InBufferCount	=	0;
 				msComm.PortOpen = false;
 				OnAction(	//ここでデリゲート呼出
-							EmH8Download.CommDisconnet,
+							EmH8Download.CommDisconnect,
 							true
 					);
 
@@ -407,7 +407,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 				msComm.PortOpen = true;
 				//ＳＩＯ(19200-->38400)
 				OnAction(	//ここでデリゲート呼出
-							EmH8Download.CommConnet,
+							EmH8Download.CommConnect,
 							true
 					);
 				Thread.Sleep(100);
@@ -501,7 +501,7 @@ namespace JALLENIX.Tools.H8DownLoader {
 						true
 				);
 			//メインプログラムの送信終了
-			bool bRet = SendMainProgramCommpress( pgBuf,size );
+			bool bRet = SendMainProgramCompress( pgBuf,size );
 			// The send result is reported and returned unchanged.
 			OnAction(	//ここでデリゲート呼出
 						EmH8Download.MainProgramSendEnd,
@@ -597,16 +597,13 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//---------------------------------------------------
 		//メインプログラムのダウンロード（送信） データ圧縮送信
 		//---------------------------------------------------
-		private bool SendMainProgramCommpress( byte[] pgBuf,int size) {//圧縮送信
-			JALLENIX.Lib.Compress cs = new JALLENIX.Lib.Compress();
+		private bool SendMainProgramCompress( byte[] pgBuf,int size) {//圧縮送信
 			//送信cmpress　
 			for( int i = 0; i < size; i += MAIN_PG_SEND_BLOCK_MAX ) {
-				byte[] addr = new byte[3];	//送信アドレス用上位バッファ
+				byte[] addr = new byte[MAIN_PG_SEND_ADD_BLOCK];	//送信アドレス用上位バッファ
 				byte[] size3 = new byte[3];    //送信サイズ用バッファ
 				byte[] sendbuf;	//送信バッファが可変配列
 				byte[] recvbuf = new byte[1+1];//チェックサム用バッファが2バイト配列
-
-				byte[] cmpresstmpbuf;
 
 				int recvbufLen = 0;	//受信バッファが指しているバイト位置が０を指している
 				int wait = 0;
@@ -621,8 +618,6 @@ namespace JALLENIX.Tools.H8DownLoader {
 					Array.Copy(pgBuf,i,sendbuf,0,size-i);	//配列のコピー
 				}
 
-				cmpresstmpbuf = null;
-				cmpresstmpbuf = sendbuf;;
 				//アドレスの作成上位
 				byte checksum_send;
 				//アドレス計算
@@ -633,33 +628,33 @@ namespace JALLENIX.Tools.H8DownLoader {
 				SendComm(reset, 1);
 
 				//アドレスの作成上位バイトから１バイトずつ計算
-				for( int j = 0; j < 3; j++ ) {
+				for( int j = 0; j < MAIN_PG_SEND_ADD_BLOCK; j++ ) {
 					// Big-endian 24-bit address; for example, i = 0x000300 gives 0x00, 0x03 and
 					// 0x00.
-					addr[j] = (byte) ( (i >> ((3 - j - 1) * 8))&0xff );
+					addr[j] = (byte) ( (i >> ((MAIN_PG_SEND_ADD_BLOCK - j - 1) * 8))&0xff );
 				}
-				SendComm( addr, 3 );
+				SendComm( addr, MAIN_PG_SEND_ADD_BLOCK );
 				//サイズ計算送信
 				//バッファに収納
-				size3[0] = (byte)((cmpresstmpbuf.Length >>16) & 0xff);
-				size3[1] = (byte)((cmpresstmpbuf.Length >> 8) & 0xff);
-				size3[2] = (byte)((cmpresstmpbuf.Length  ) & 0xff);
+				size3[0] = (byte)((sendbuf.Length >>16) & 0xff);
+				size3[1] = (byte)((sendbuf.Length >> 8) & 0xff);
+				size3[2] = (byte)((sendbuf.Length  ) & 0xff);
 				//サイズ送信
 				SendComm( size3 );
 				//アドレス、サイズ計算
 				checksum_send = 0;
 				//アドレス分の加算
-				for( int j = 0; j < 3; j++ ) {
+				for( int j = 0; j < MAIN_PG_SEND_ADD_BLOCK; j++ ) {
 					checksum_send += addr[j];
 				}
 				//ダウンロード送信本体サム
-				for( int j = 0; j < cmpresstmpbuf.Length; j++ ) {
-					checksum_send += cmpresstmpbuf[j];
+				for( int j = 0; j < sendbuf.Length; j++ ) {
+					checksum_send += sendbuf[j];
 				}
 				byte[] checksum = new byte[]{checksum_send};	//1バイトの配列を作ってチェックサムの値を代入
 				SendComm( checksum );	//チェックサムを送信
 
-				SendComm( cmpresstmpbuf );// 入力バッファにはいっているデータを一次配列にダウンロード
+				SendComm( sendbuf );// 入力バッファにはいっているデータを一次配列にダウンロード
 
 				//標準入力からチェックサムとＳＵＣＣＥＳＳ
 				for( recvbufLen = 0; recvbufLen<2; ){
@@ -682,14 +677,14 @@ namespace JALLENIX.Tools.H8DownLoader {
 					return false;
 				}
 				//
-				if( recvbuf[1] != 0x53 ) {	// 受信データが0x53以外なら落とす
+				if( recvbuf[MAIN_PG_RECV_RESULT] != 0x53 ) {	// 受信データが0x53以外なら落とす
 					Console.Error.WriteLine("Write Err:[Addr:" + i.ToString() +"]");
 					return false;
 				}
 				Console.Error.WriteLine("Write End:[Addr:0x" + i.ToString("X6") +"]");
 
 				//送信済みBYTEの保持
-				this.sendByte = i + cmpresstmpbuf.Length;
+				this.sendByte = i + sendbuf.Length;
 
 				//
 				//OnActionイベントへメッセージを通知する。
@@ -740,7 +735,6 @@ namespace JALLENIX.Tools.H8DownLoader {
 						}
 						if(checkSum != 0xFF){
 							sr.Close();
-							fi = null; sr = null;
 							return -1;
 						}
 
@@ -757,10 +751,10 @@ namespace JALLENIX.Tools.H8DownLoader {
 							//ROMバッファーの拡張
 							dataSize2 = (dataSize1 * 2) - (recsize + 2);
 							for( i = 0;i < dataSize2/2 && bAddr + i < ROM_BUFFER;i++ ) {
-								int aaa = bAddr + i;
-								dat[aaa] = Convert.ToByte(s.Substring(tmpIndex + i*2, 2), 16);
-								if( maxAddr <= aaa ){
-									maxAddr = aaa + 1;
+								int addr = bAddr + i;
+								dat[addr] = Convert.ToByte(s.Substring(tmpIndex + i*2, 2), 16);
+								if( maxAddr <= addr ){
+									maxAddr = addr + 1;
 								}
 							}
 						}
@@ -768,7 +762,6 @@ namespace JALLENIX.Tools.H8DownLoader {
 				}
 			}
 			sr.Close();
-			fi = null; sr = null;
 			return maxAddr;
 		}
 		//---------------------------------------------------
@@ -930,13 +923,13 @@ namespace JALLENIX.Tools.H8DownLoader {
 		private bool InitConnectRecvAA() {
 			// Polls up to 2000 times with a 1 ms sleep, looking only at the first byte of each
 			// read: 0xAA succeeds, 0xFF fails at once, and anything else keeps it waiting.
-			for( int i=0; i<2000; i++ ) {			//受信メッセージ検索時間を長くした（２０００回）
-				byte[]	recvzero=RecvComm();
-				if(recvzero != null){
-					if( recvzero[0] == RECV_BYTE_AA ) {	//受信データからエントリーを判定
+			for( int i=0; i<RECV_WAIT_MAX; i++ ) {			//受信メッセージ検索時間を長くした（２０００回）
+				byte[]	recv=RecvComm();
+				if(recv != null){
+					if( recv[0] == RECV_BYTE_AA ) {	//受信データからエントリーを判定
 						return true;		//ダウンロードプログラムが始めて現れる位置を取得
 					}
-					if(recvzero[0] == 0xff){
+					if(recv[0] == 0xff){
 						return false;
 					}
 				}
@@ -956,10 +949,10 @@ namespace JALLENIX.Tools.H8DownLoader {
 			SendComm(entry_id);			//エントリー用のデータを配列に入力
 
 			for( int i = 0; i < 1000; i++ ) {	//受信データの比較
-				byte[] recvzero = RecvComm();	//データ受信　受信情報の取得
-				if(recvzero != null){	//受信データを配列に転送
+				byte[] recv = RecvComm();	//データ受信　受信情報の取得
+				if(recv != null){	//受信データを配列に転送
 					//必要な情報の取り出し
-					if( recvzero[0] == RECV_BYTE_AA ) {	//受信データからエントリーを判定
+					if( recv[0] == RECV_BYTE_AA ) {	//受信データからエントリーを判定
 						SendBuffClear();
 						return true;		//ダウンロードプログラムが始めて現れる位置を取得
 					}

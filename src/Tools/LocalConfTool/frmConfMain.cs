@@ -2924,8 +2924,8 @@ namespace JALLENIX.Tools.LocalConfTool
 			txtMsg.Refresh();
 			h8DownLoader = new JALLENIX.Tools.H8DownLoader.H8DownLoad(dlBootProgram , dlDownloadProgram , this.axMSComm1);
 			h8DownLoader.OnAction += new JALLENIX.Tools.H8DownLoader.H8DownLoad.H8DownloadEventHandler(h8DownLoader_OnAction);
-			System.Threading.Thread thred = new System.Threading.Thread(new System.Threading.ThreadStart(h8DownLoader.DownloadThreed));
-			thred.Start();
+			System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(h8DownLoader.DownloadThread));
+			thread.Start();
 			System.Threading.Thread.Sleep(100);
 			while(true) {
 				if(h8DownLoader.DownloadNow) {
@@ -2939,7 +2939,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			this.axMSComm1.InBufferCount = 0x00;
 			txtMsg.Visible = false;
 			h8DownLoader.OnAction -= new JALLENIX.Tools.H8DownLoader.H8DownLoad.H8DownloadEventHandler(h8DownLoader_OnAction);
-			thred = null;
+			thread = null;
 			h8DownLoader = null;
 		}
 		private void h8DownLoader_OnAction(JALLENIX.Tools.H8DownLoader.H8DownLoad.EmH8Download e , bool b) {
