@@ -159,13 +159,13 @@ namespace JALLENIX.Tools.LocalConfTool
         private OnGetVersionHandler OnGetVersionCallBack;
 
         /// <summary> タイムアウトコール受け渡し関数宣言</summary>
-        public delegate void OnTimeOutPrevention();
+        public delegate void OnTimeOutHandler();
 
         /// <summary>タイムアウトコール受け渡し関数定義</summary>
-        private OnTimeOutPrevention OnTimeOutCallBack;
+        private OnTimeOutHandler OnTimeOutCallBack;
 
         /// <summary>基板情報受信データ保存バッファ定義</summary>
-        private string reciveBuffer = "";
+        private string receiveBuffer = "";
 
         /// <summary>プロトコル基点バージョン応答データ定義</summary>
         private string version = "0201";
@@ -195,7 +195,7 @@ namespace JALLENIX.Tools.LocalConfTool
         private ArrayList sendCommandBuff;  // Fifo for command buffer
 
         /// <summary>受信コマンドバッファ解析を解析用文字列プロトコルのCR区切りで行うためにリスト型(=fifo)で定義する</summary>
-        private ArrayList recvCommandBuff;                  // recieve command list
+        private ArrayList recvCommandBuff;                  // receive command list
 
         /// <summary>タイムアウト用タイマー用コールバック関数定義</summary>
         private TimerCallback  timerCallback;
@@ -267,7 +267,7 @@ namespace JALLENIX.Tools.LocalConfTool
         }
 
         /// <summary>イベント定義 タイム・アウト受け渡し</summary>
-        public event OnTimeOutPrevention       OnTimeOut
+        public event OnTimeOutHandler          OnTimeOut
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { OnTimeOutCallBack += value; }
@@ -343,7 +343,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
         /// <summary>ボードセッティングプロトコル実装クラスのコンストラクタ</summary>
         /// <remarks>
-        /// タイプアウト時間をデフォルト使用
+        /// タイムアウト時間をデフォルト使用
         /// </remarks>
         public BoardSettingProtocol()
         {
@@ -353,7 +353,7 @@ namespace JALLENIX.Tools.LocalConfTool
         /// <summary>ボードセッティングプロトコル実装クラスのコンストラクタ</summary>
         /// <param name="ConnectionTimerMsec">タイムアウト時間</param>
         /// <remarks>
-        /// タイプアウト時間を指定する
+        /// タイムアウト時間を指定する
         /// </remarks>
         [Obsolete()]
         public BoardSettingProtocol(int ConnectionTimerMsec)
@@ -371,7 +371,7 @@ namespace JALLENIX.Tools.LocalConfTool
             // send fifo command buff
             sendCommandBuff = new ArrayList();
 
-            // recive command queue
+            // receive command queue
             recvCommandBuff = new ArrayList();
         }
 
@@ -386,7 +386,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
         /// <summary>改行コードをプロトコルコマンド応答改行コードに変換する</summary>
         /// <param name="val">通信相手の改行コード文字列</param>
-        public string ConverReturnCode(string val)
+        public string ConvertReturnCode(string val)
         {
             return val.Replace(COMMAND_RTNCD, COMMAND_GS.ToString()).Replace(COMMAND_LF, COMMAND_GS).Replace(COMMAND_CR, COMMAND_GS).Replace(COMMAND_GS.ToString()+COMMAND_GS.ToString(), COMMAND_GS.ToString()).Replace(COMMAND_GS.ToString(), COMMAND_RTNCD);
         }
@@ -395,7 +395,7 @@ namespace JALLENIX.Tools.LocalConfTool
         /// <param name="buf">解析対象文字列</param>
         /// <param name="reg">解析文字列</param>
         /// <returns>解析結果</returns>
-        private Match PerserData(string reg, string buf)
+        private Match ParseData(string reg, string buf)
         {
             Regex aRegex = new Regex(reg);
             Match aMatch = aRegex.Match(buf);
@@ -429,13 +429,13 @@ namespace JALLENIX.Tools.LocalConfTool
 
         /// <summary>受信データの処理、コマンド種別の判断を行う</summary>
         /// <param name="lineBuf">受信した改行文字までで区切られたデータ</param>
-        /// <param name="bufLast">最後の受信データかどうか (true = yes, flase = no)</param>
-        private void PerseRecvData(string lineBuf, bool bufLast)
+        /// <param name="bufLast">最後の受信データかどうか (true = yes, false = no)</param>
+        private void ParseRecvData(string lineBuf, bool bufLast)
         {
             String[] data   = null;
             Match aMatch    = null;
 
-            aMatch = PerserData(COMMAND_HEADER_RECVDATA, lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_RECVDATA, lineBuf);
             /* 受信データ分割 */
             if (aMatch.Success)
             {
@@ -448,7 +448,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_RECVDATA_DMP, lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_RECVDATA_DMP, lineBuf);
             /* 受信データ分割(dump command) */
             if (aMatch.Success) 
             {
@@ -457,7 +457,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_PASSWD,  lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_PASSWD,  lineBuf);
             if (aMatch.Success)
             {   // now system framework.
                 sendCommandBuff.Clear();
@@ -465,7 +465,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_CMD,     lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_CMD,     lineBuf);
             if (aMatch.Success)
             {
                 if (!bufLast) return;
@@ -479,14 +479,14 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_TIME, lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_TIME, lineBuf);
             if (aMatch.Success)
             {
                 OnRecvCommandDataCallBack(COMMAND_TIME, lineBuf.Remove(0, COMMAND_HEADER_TIME.Length - 1));
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_VERSION, lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_VERSION, lineBuf);
             if (aMatch.Success)
             {
                 OnRecvCommandDataCallBack(COMMAND_VERSION, lineBuf);
@@ -495,7 +495,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_SYSTEM, lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_SYSTEM, lineBuf);
             if (aMatch.Success)
             {
                 OnRecvCommandDataCallBack(COMMAND_SYSTEM, lineBuf);
@@ -503,7 +503,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            aMatch = PerserData(COMMAND_HEADER_RECVDATA_RAW, lineBuf);
+            aMatch = ParseData(COMMAND_HEADER_RECVDATA_RAW, lineBuf);
             if (aMatch.Success)
             {
                 data = lineBuf.Split(COMMAND_CMD_DATA_SPLIT);
@@ -511,7 +511,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 return;
             }
 
-            trace.LogTrace("BoardSettingProtocol.PerseRecvData(): String has no match. [" + lineBuf + "]");
+            trace.LogTrace("BoardSettingProtocol.ParseRecvData(): String has no match. [" + lineBuf + "]");
         }
 
         /// <summary>受信バッファ処理</summary>
@@ -532,7 +532,7 @@ namespace JALLENIX.Tools.LocalConfTool
                     // a line that fails is reported and the lines after it are still handled
                     try
                     {
-                        PerseRecvData(lineBuf,  seq++==bufCount?true:false );
+                        ParseRecvData(lineBuf,  seq++ == bufCount );
                     }
                     catch (Exception e)
                     {
@@ -576,8 +576,8 @@ namespace JALLENIX.Tools.LocalConfTool
 
             try
             {
-                reciveBuffer += ConverReturnCode(buf);
-                String[] bufLine = reciveBuffer.Split(COMMAND_RTNCD.ToCharArray());
+                receiveBuffer += ConvertReturnCode(buf);
+                String[] bufLine = receiveBuffer.Split(COMMAND_RTNCD.ToCharArray());
                 String notPasslast;
                 int cnt = bufLine.GetUpperBound(0);
                 notPasslast = bufLine[cnt];
@@ -591,11 +591,11 @@ namespace JALLENIX.Tools.LocalConfTool
                    if (notPasslast[notPasslast.Length - 1] == '>')
                    {
                       recvCommandBuff.Add(notPasslast);
-                      // cln reciveBuffer
+                      // cln receiveBuffer
                       notPasslast = null;
                    }
                 }
-                reciveBuffer = notPasslast;
+                receiveBuffer = notPasslast;
             }
             catch (Exception e)
             {
@@ -780,7 +780,7 @@ namespace JALLENIX.Tools.LocalConfTool
         public void ResetConnection()
         {
             sendStatusOK = false;
-            reciveBuffer = "";
+            receiveBuffer = "";
             sendCommandBuff.Clear();
         }
 

@@ -346,7 +346,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			boardSettingProtocol.OnLogin += new BoardSettingProtocol.OnLoginHandler(boardSettingProtocol_OnLogin);
 			boardSettingProtocol.OnGetSystemType += new BoardSettingProtocol.OnGetSystemTypeHandler(boardSettingProtocol_OnGetSystemType);
 			boardSettingProtocol.OnGetVersion += new BoardSettingProtocol.OnGetVersionHandler(boardSettingProtocol_OnGetVersion);
-			boardSettingProtocol.OnTimeOut += new BoardSettingProtocol.OnTimeOutPrevention(boardSettingProtocol_OnTimeOut);
+			boardSettingProtocol.OnTimeOut += new BoardSettingProtocol.OnTimeOutHandler(boardSettingProtocol_OnTimeOut);
 
 			ShowVersion_TitleBar();
 			GetBoardConfigurationFiles();
@@ -3330,7 +3330,7 @@ namespace JALLENIX.Tools.LocalConfTool
 				case (int)MSCommLib.OnCommConstants.comEvReceive:	// 返答コードと、各制御コントロールからのデータを整形、valに格納
 					string val = "";
 					val = (string)axMSComm1.Input;
-					val = boardSettingProtocol.ConverReturnCode(val);
+					val = boardSettingProtocol.ConvertReturnCode(val);
 					SetLogText(val);
 					if(currStateMain.Equals(StateMain.CONNECTED)) {
 						boardSettingProtocol.SetRecvBuff(val);
