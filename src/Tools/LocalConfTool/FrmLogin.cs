@@ -153,11 +153,11 @@ namespace JALLENIX.Tools.LocalConfTool
 		/// </summary>	
 		/// <param name="boardList">基板情報リスト</param>
 		/// <param name="comList">通信プログラム情報リスト</param>	
-		public FrmLogin(DataRow[] boardList,string[] comList,AxMSComm comm0)
+		public FrmLogin(DataRow[] boardList,string[] comList,AxMSComm comm)
 		{
 			FrmLoginInit(boardList, comList);
 
-			comm1 = comm0;
+			comm1 = comm;
 		}
 
         /// <summary>
@@ -184,9 +184,9 @@ namespace JALLENIX.Tools.LocalConfTool
 			this.cmbBoardList.Tag = boardList; //基板情報をタグに保存する
 
 			//コンボボックスに通信ポート番号を反映
-			foreach (string producdCD in comList)
+			foreach (string portName in comList)
 			{
-				if(producdCD != null) cmbPort.Items.Add(producdCD);
+				if(portName != null) cmbPort.Items.Add(portName);
 			}
 
 			// PortNumber is kept zero-based, so a value of 2 preselects "COM3".
@@ -208,15 +208,15 @@ namespace JALLENIX.Tools.LocalConfTool
         private int GetBoardNameLength(DataRow[] boardList)
         {
             int width = 0;
-            int addv = 0;
+            int nameWidth = 0;
             string strVal;
             foreach (DataRow row in boardList)
             {
                 strVal = row["BoardName"].ToString();
                 // Width is estimated at 7 pixels per character of the longest BoardName rather
                 // than measured with the font.
-                addv = strVal.Length * 7;
-                if (addv> width) width = addv;
+                nameWidth = strVal.Length * 7;
+                if (nameWidth> width) width = nameWidth;
             }
 
             return width;
@@ -345,9 +345,9 @@ namespace JALLENIX.Tools.LocalConfTool
                 // Rebuilding resets the selection to the configured port, not the one the user
                 // picked.
                 this.cmbPort.Items.Clear();
-                foreach (string producdCD in ports)
+                foreach (string portName in ports)
                 {
-                    if (producdCD != null) this.cmbPort.Items.Add(producdCD);
+                    if (portName != null) this.cmbPort.Items.Add(portName);
                 }
 
                 this.cmbPort.SelectedItem = "COM" + (MyConfig.PortNumber + 1);

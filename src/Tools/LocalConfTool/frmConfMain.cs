@@ -14,14 +14,14 @@ namespace JALLENIX.Tools.LocalConfTool
 	/// </summary>
 	public partial class frmConfMain : System.Windows.Forms.Form
 	{
-		#region witch Label
+		#region 定数定義
 
 		public const string XMLFILE_VER2 = "0200";
 		public const string DEFINE_VER_DEFAULT = "0100";
 
         private const string strADDRESS_SETTINGS    = "AddressSettings";
         private const string strDATA_GROUPS         = "DataGroups";
-        private const string strLABLE_BUTTON_EXEC   = "実行";
+        private const string strLABEL_BUTTON_EXEC   = "実行";
 
         private const int iCNTLY_TOP                    = 10;
         private const int iCNTLX_LEFT                   = 10;
@@ -116,7 +116,7 @@ namespace JALLENIX.Tools.LocalConfTool
 		private System.Windows.Forms.StatusBarPanel stbPnlUpdate;
 		private System.Windows.Forms.StatusBarPanel stbPnlInfo;
 		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.Control lastEdittedControl;
+		private System.Windows.Forms.Control lastEditedControl;
 		private System.Windows.Forms.ToolBarButton tbtConsol;
 		private System.Windows.Forms.ToolBarButton tbtReadData;
 		private System.Windows.Forms.ToolBarButton tbtAllSetValue;
@@ -223,7 +223,7 @@ namespace JALLENIX.Tools.LocalConfTool
 
 		//NOTE:コンフィグファイルUP導入により使われなくなった
 		[Obsolete]
-		private void InitBottunEnable(int index, int dataType, string readOnl) {
+		private void InitButtonEnable(int index, int dataType, string readOnly) {
 			bool wEnabled = this.tbtWriteData.Enabled;
 			bool rEnabled = this.tbtReadData.Enabled;
 
@@ -1046,13 +1046,13 @@ namespace JALLENIX.Tools.LocalConfTool
 			int iCNT_WIDTH = data.AddressSettings.layOutLableWidth;
 			int iTXT_WIDTH = data.AddressSettings.layOutDataWidth;
 			ContentAlignment iLBL_TEXTALIGN = data.AddressSettings.layOutLableTextAlign;
-			int panelMinimamHeight = data.DataGroups.commentPanelHeight;
+			int panelMinimumHeight = data.DataGroups.commentPanelHeight;
 			if(index == 0) {
 				iListHeight = 0;
 				LblDataGroupComment.Text = data.DataGroups.comment;
-				if (panelMinimamHeight > iDEF_PANEL_HEIGHT )
+				if (panelMinimumHeight > iDEF_PANEL_HEIGHT )
 				{
-					this.panel1.Height = panelMinimamHeight;
+					this.panel1.Height = panelMinimumHeight;
 				}
 			    else
 				{
@@ -1116,7 +1116,7 @@ namespace JALLENIX.Tools.LocalConfTool
 					checkBoxWidth = iDEF_CHECKBOX_WIDTH;
 				}
 				if(data.AddressSettings.lable.Equals("")) {
-					grpEditArea.Controls["editLblTitle" + index].Width = 50;
+					grpEditArea.Controls["editLblTitle" + index].Width = iDEF_TITLE_CHECKBOX_WIDTH;
 				}
 				switch(listType) {
 					case ListType.COMBO_CHECK:
@@ -1138,7 +1138,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			}
 			if(dataType.Equals((int)BoardSettingProtocol.DataTypes.COMMANDLIST)) {
 				this.grpEditArea_AddLabel("editButton" + index , new Point(cntLeft , cntTop) , iCNT_WIDTH , row , "" , iLBL_TEXTALIGN);
-				this.grpEditArea_AddButton("editButton" + index , new Point(cntLeft + 5 + iCNT_WIDTH , cntTop) , iBUTTON_WIDTH , null , strLABLE_BUTTON_EXEC ,data.AddressSettings.readOnly );
+				this.grpEditArea_AddButton("editButton" + index , new Point(cntLeft + 5 + iCNT_WIDTH , cntTop) , iBUTTON_WIDTH , null , strLABEL_BUTTON_EXEC ,data.AddressSettings.readOnly );
 			}
 			if(unit != null && !unit.Equals("")) {
 				cntLeft += iTXT_WIDTH + iCNTLX_ADD;
@@ -1497,7 +1497,7 @@ namespace JALLENIX.Tools.LocalConfTool
 					data.SetValue((DataRow)tb.Tag , value);
 				}
 			}
-			lastEdittedControl = tb;
+			lastEditedControl = tb;
 		}
 		/// <summary>
 		/// 下向きコンボボックス
@@ -1530,7 +1530,7 @@ namespace JALLENIX.Tools.LocalConfTool
 				data.SetValue((DataRow)cb.Tag , System.Convert.ToInt64(data.DataList.valueData , 10).ToString(
 					"X0" + (data.AddressSettings.dataSize * 2)));
 			}
-			this.lastEdittedControl = cb;
+			this.lastEditedControl = cb;
 		}
 		/// <summary>
 		/// リストボックス
@@ -1565,7 +1565,7 @@ namespace JALLENIX.Tools.LocalConfTool
 						"X0" + (data.AddressSettings.dataSize * 2)));
 				}
 			}
-			this.lastEdittedControl = cb;
+			this.lastEditedControl = cb;
 		}
 		/// <summary>
 		/// ラジオリストボックス
@@ -1605,7 +1605,7 @@ namespace JALLENIX.Tools.LocalConfTool
 					break;
 				}
 			}
-		this.lastEdittedControl = cb;
+		this.lastEditedControl = cb;
 		}
 		/// <summary>
 		/// チェックボックス
@@ -1613,7 +1613,7 @@ namespace JALLENIX.Tools.LocalConfTool
 		/// </summary>
 		private void editCheckBox_CheckStateChanged(object sender, EventArgs e) {
 			CheckBox rl = (CheckBox)sender;
-			this.lastEdittedControl = rl;
+			this.lastEditedControl = rl;
 		}
 		/// <summary>
 		/// ボタン
@@ -1622,7 +1622,7 @@ namespace JALLENIX.Tools.LocalConfTool
 		private void editButton_Click(object sender, EventArgs e) {
 			Button btn = (Button)sender;
 			GetControlsDataToWrite();
-			this.lastEdittedControl = btn;
+			this.lastEditedControl = btn;
 		}
 
 		#endregion
@@ -2061,7 +2061,7 @@ namespace JALLENIX.Tools.LocalConfTool
 		/// </summary>
         private void RocsAgentLogin() {
             ChangeStateMain(StateMain.CONNECTING);
-            short porNumb = (short)(MyConfig.PortNumber + 1);
+            short portNumber = (short)(MyConfig.PortNumber + 1);
             JALLENIXConfSettings.BoardTypeListRow boardType = null;
 			System.Data.DataRow[] rows = jallenixConfSettings1.BoardTypeList.Select(this.FilterBoardListByCompanyCode());
             if(rows.Length <= 0) {
@@ -2081,8 +2081,8 @@ namespace JALLENIX.Tools.LocalConfTool
 						return;
 					}
 					boardType = (JALLENIXConfSettings.BoardTypeListRow)frmLogin.SelectBoardList();
-					porNumb = frmLogin.SelectedCommPort;
-					this.SetConfigValue("PortNumber" , (porNumb -1).ToString());
+					portNumber = frmLogin.SelectedCommPort;
+					this.SetConfigValue("PortNumber" , (portNumber -1).ToString());
 					frmLogin.Dispose();
 				}
                 if(boardType == null) {
@@ -2096,7 +2096,7 @@ namespace JALLENIX.Tools.LocalConfTool
 					throw;
 				}
 				boardType = (JALLENIXConfSettings.BoardTypeListRow)this.jallenixConfSettingsCurrent.BoardTypeList.Rows[0];
-                this.AxMSComm_OpenPort(porNumb , boardType.BaudRate , boardType.Parity , boardType.ByteSize , boardType.StopBit);
+                this.AxMSComm_OpenPort(portNumber , boardType.BaudRate , boardType.Parity , boardType.ByteSize , boardType.StopBit);
 				if(currStateMain .Equals(StateMain.CONNECTED)) {
 					tvMenu_FillTreeNode(boardType);
 					SetGlobals(boardType);
@@ -2454,7 +2454,7 @@ namespace JALLENIX.Tools.LocalConfTool
 		/// <summary>
 		/// テキストボックスをアップデートする
 		/// </summary>
-		private void UpdateDisplay_TextBox(TextBox cntr , BoardSettingProtocol.DataTypes dataType , string val , DataAdapter data2) {
+		private void UpdateDisplay_TextBox(TextBox cntr , BoardSettingProtocol.DataTypes dataType , string val , DataAdapter data) {
 			byte buf;
 			switch(dataType) {
 				case BoardSettingProtocol.DataTypes.INT:
@@ -2810,13 +2810,13 @@ namespace JALLENIX.Tools.LocalConfTool
 		/// 編集コントロールが選択（チェック）された時、同じツリーノードの同じコントロールのデータを書き換える
 		/// </summary>
 		private void OpenFrmAllSetting() {  //NOTE　この設計は危険
-			System.Type control = lastEdittedControl.GetType();
+			System.Type control = lastEditedControl.GetType();
 			foreach (Control c in this.grpEditArea.Controls) {
 				if(control.Equals(c.GetType())) {
 					if(typeof(ComboBox).Equals(control)) {
 						int cbItemCount = ((ComboBox)c).Items.Count;
-						if(cbItemCount.Equals(((ComboBox)lastEdittedControl).Items.Count)) {
-							((ComboBox)c).SelectedIndex = ((ComboBox)lastEdittedControl).SelectedIndex;
+						if(cbItemCount.Equals(((ComboBox)lastEditedControl).Items.Count)) {
+							((ComboBox)c).SelectedIndex = ((ComboBox)lastEditedControl).SelectedIndex;
 							DataAdapter data = new DataAdapter(xmlFormatVersion , (DataRow)c.Tag);
 							object o = ((ComboBox)c).SelectedItem;
 							data.Extract((DataRow)o);
@@ -2825,8 +2825,8 @@ namespace JALLENIX.Tools.LocalConfTool
 					}
 					if(typeof(RadioListBox).Equals(control)) {
 						int rlItemCount = ((RadioListBox)c).Items.Count;
-						if(rlItemCount.Equals(((RadioListBox)lastEdittedControl).Items.Count)) {
-							((RadioListBox)c).SelectedIndex = ((RadioListBox)lastEdittedControl).SelectedIndex;
+						if(rlItemCount.Equals(((RadioListBox)lastEditedControl).Items.Count)) {
+							((RadioListBox)c).SelectedIndex = ((RadioListBox)lastEditedControl).SelectedIndex;
 							DataAdapter data = new DataAdapter(xmlFormatVersion , (DataRow)c.Tag);
 							string s = ((RadioListBox)c).SelectedItem.ToString();
 							foreach (DataRow row in data.AddressSettings.dataList) {
@@ -2835,15 +2835,15 @@ namespace JALLENIX.Tools.LocalConfTool
 									int dataType = data.AddressSettings.dataType;
 									if(dataType.Equals((int)BoardSettingProtocol.DataTypes.BIT)) {
 										string val = "";
-										byte[] bites;
-										bool true_false;
-										bites = this.HexStringToHexByteArray(
+										byte[] bytes;
+										bool bitOn;
+										bytes = this.HexStringToHexByteArray(
 											data.AddressSettings.dataSize ,
 											data.AddressSettings.valueData);
-										true_false = System.Convert.ToBoolean(System.Convert.ToInt32(data.DataList.valueData));
-										this.SetBit(data.AddressSettings.dataSize , true_false , data.AddressSettings.adderssBit , ref bites);
+										bitOn = System.Convert.ToBoolean(System.Convert.ToInt32(data.DataList.valueData));
+										this.SetBit(data.AddressSettings.dataSize , bitOn , data.AddressSettings.adderssBit , ref bytes);
 										for(int i = 0 ; i < data.AddressSettings.dataSize ; i++) {
-											val += bites[i].ToString("X2");
+											val += bytes[i].ToString("X2");
 										}
 										data.SetValue((DataRow)c.Tag , val);
 										this.ChangeOtherBits(data.AddressSettings.address , val);
@@ -2857,19 +2857,19 @@ namespace JALLENIX.Tools.LocalConfTool
 					}
 					if(typeof(ListBox).Equals(control)) {
 						int lbItemCount = ((ListBox)c).Items.Count;
-						if(lbItemCount.Equals(((ListBox)lastEdittedControl).Items.Count)) {
-							((ListBox)c).SelectedIndex = ((ListBox)lastEdittedControl).SelectedIndex;
+						if(lbItemCount.Equals(((ListBox)lastEditedControl).Items.Count)) {
+							((ListBox)c).SelectedIndex = ((ListBox)lastEditedControl).SelectedIndex;
 							DataAdapter data = new DataAdapter(xmlFormatVersion , (DataRow)c.Tag);
 							data.Extract((DataRow)((ListBox)c).SelectedItem);
 							if(data.AddressSettings.dataType.Equals((int)BoardSettingProtocol.DataTypes.BIT)) {
 								string val = "";
-								byte[] bites = this.HexStringToHexByteArray(
+								byte[] bytes = this.HexStringToHexByteArray(
 									data.AddressSettings.dataSize ,
 									data.AddressSettings.valueData);
-								bool true_false = System.Convert.ToBoolean(System.Convert.ToInt32(data.DataList.valueData));
-								this.SetBit(data.AddressSettings.dataSize , true_false , data.AddressSettings.adderssBit , ref bites);
+								bool bitOn = System.Convert.ToBoolean(System.Convert.ToInt32(data.DataList.valueData));
+								this.SetBit(data.AddressSettings.dataSize , bitOn , data.AddressSettings.adderssBit , ref bytes);
 								for(int i = 0 ; i < data.AddressSettings.dataSize ; i++) {
-									val += bites[i].ToString("X2");
+									val += bytes[i].ToString("X2");
 								}
 								data.SetValue((DataRow)c.Tag , val);
 								this.ChangeOtherBits(data.AddressSettings.address , val);
@@ -2879,10 +2879,10 @@ namespace JALLENIX.Tools.LocalConfTool
 						}
 					}
 					if(typeof(TextBox).Equals(control)) {
-						((TextBox)c).Text = ((TextBox)lastEdittedControl).Text;
+						((TextBox)c).Text = ((TextBox)lastEditedControl).Text;
 					}
 					if(typeof(CheckBox).Equals(control)) {
-						((CheckBox)c).Checked = ((CheckBox)lastEdittedControl).Checked;
+						((CheckBox)c).Checked = ((CheckBox)lastEditedControl).Checked;
 					}
 				}
 			}
