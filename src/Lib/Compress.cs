@@ -85,7 +85,7 @@ namespace JALLENIX.Lib
             inbuf_point = 0;
             do
             {
-                res = (uint)(range / count_sum[CODE_SIZE]);
+                res = range / count_sum[CODE_SIZE];
 
                 if (inbuf_point < bufsize)
                 {
@@ -220,7 +220,7 @@ namespace JALLENIX.Lib
             int inbuf_point = 0;
             int outbuf_point = 0;
             int num;
-            int I, I2, i3;
+            int runLength, lp;
             byte s;
 
             byte[] OutBuf = new byte[bufsize * 2];
@@ -231,17 +231,17 @@ namespace JALLENIX.Lib
                 switch (s)
                 {
                     case 0:
-                        I = 1;
+                        runLength = 1;
                         while ((inbuf_point < bufsize) && (inBuf[inbuf_point] == 0))
                         {
                             inbuf_point++;
-                            I++;
+                            runLength++;
                         }
-                        I++;
-                        while (I != 1)
+                        runLength++;
+                        while (runLength != 1)
                         {
-                            OutBuf[outbuf_point++] = (byte)(I & 1);
-                            I = I >> 1;
+                            OutBuf[outbuf_point++] = (byte)(runLength & 1);
+                            runLength = runLength >> 1;
                         }
                         break;
                     case 0xfe:
@@ -253,62 +253,60 @@ namespace JALLENIX.Lib
                         OutBuf[outbuf_point++] = 1;
                         break;
                     default:
-                        I = 1;
-                        while ((inbuf_point < bufsize) && (I < 262))
+                        runLength = 1;
+                        while ((inbuf_point < bufsize) && (runLength < 262))
                         {
                             if (inBuf[inbuf_point] != s)
                             {
                                 break;
                             }
                             inbuf_point++;
-                            I++;
+                            runLength++;
                         }
-                        if (I < 7)
+                        if (runLength < 7)
                         {
-                            for (I2 = 0; I2 < I; I2++)
+                            for (lp = 0; lp < runLength; lp++)
                             {
                                 OutBuf[outbuf_point++] = (byte)(s + 1);
                             }
                         }
                         else
                         {
-                            for (I2 = 0; I2 < 7; I2++)
+                            for (lp = 0; lp < 7; lp++)
                             {
                                 OutBuf[outbuf_point++] = (byte)(s + 1);
                             }
-                            I -= 7;
-                            if (I <= 127)
+                            runLength -= 7;
+                            if (runLength <= 127)
                             {
-                                OutBuf[outbuf_point++] = (byte)I;
+                                OutBuf[outbuf_point++] = (byte)runLength;
                                 break;
                             }
-                            I -= 128;
-                            num = (I >> 8) + 128;
+                            runLength -= 128;
+                            num = (runLength >> 8) + 128;
                             OutBuf[outbuf_point++] = (byte)num;
-                            OutBuf[outbuf_point++] = (byte)(I & 255);
+                            OutBuf[outbuf_point++] = (byte)(runLength & 255);
                         }
                         break;
                 }
             }
 
             byte[] buf = new byte[outbuf_point];
-            for (i3 = 0; i3 < outbuf_point; i3++)
+            for (lp = 0; lp < outbuf_point; lp++)
             {
-                buf[i3] = OutBuf[i3];
+                buf[lp] = OutBuf[lp];
             }
             return buf;
         }
 
         /// <summary>入力データ読み込み</summary>
-        /// <param name="strBmpPath">入力データファイル名</param>
+        /// <param name="strFilePath">入力データファイル名</param>
         /// <returns>データ列</returns>
-        public byte[] ReadBinFile(string strBmpPath)
+        public byte[] ReadBinFile(string strFilePath)
         {
-            FileStream inStream = File.OpenRead(strBmpPath);
+            FileStream inStream = File.OpenRead(strFilePath);
             BinaryReader rd = new BinaryReader(inStream);
-            byte[] buf = new byte[inStream.Length];
-
-            buf = rd.ReadBytes((int)inStream.Length);
+            byte[] buf = rd.ReadBytes((int)inStream.Length);
 
             rd.Close();
             inStream.Close();

@@ -71,7 +71,7 @@ namespace JALLENIX.Lib
             filePath = path;
             // Clearing the buffer keeps only one source set, so PlayLoop() later picks this file.
             playBuffer = null;
-            PlaySound(filePath,(IntPtr)0,Flag.SND_ASYNC);
+            PlaySound(filePath,IntPtr.Zero,Flag.SND_ASYNC);
         }
         //------------------------------
         public void Play(byte[] buffer)
@@ -104,7 +104,7 @@ namespace JALLENIX.Lib
         {
             filePath = path;
             playBuffer = null;
-            PlaySound(path,(IntPtr)0,Flag.SND_ASYNC | Flag.SND_LOOP);
+            PlaySound(path,IntPtr.Zero,Flag.SND_ASYNC | Flag.SND_LOOP);
         }
         //------------------------------
         public void PlayLoop(byte[] buffer)
@@ -122,7 +122,7 @@ namespace JALLENIX.Lib
         {
             // A null name with SND_PURGE stops playback and leaves filePath and playBuffer as they
             // are, so Play() or PlayLoop() can restart the same sound; the stopped buffer is let go.
-            PlaySound(null, (IntPtr)0, Flag.SND_PURGE);
+            PlaySound(null, IntPtr.Zero, Flag.SND_PURGE);
             if(pinnedBuffer.IsAllocated)
                 pinnedBuffer.Free();
         }
@@ -143,7 +143,7 @@ namespace JALLENIX.Lib
             SND_ALIAS_ID = 0x00110000, /* alias is a predefined ID */
             SND_FILENAME = 0x00020000, /* name is file name */
             SND_RESOURCE = 0x00040004,  /* name is resource name or atom */
-            SND_PURGE = 64, /* フラグが指定されていない場合、PlaySoundはcurrentlyplayingソウンドに同じモジュールのソウンドが含まれていれば、そのソウンドを停止させます、もしllModuleが指定されていなければ、再生中のすべてのソウンドを停止させます */
+            SND_PURGE = 64, /* hModuleのモジュールのサウンドを停止する。hModuleが指定されていなければ、再生中のすべてのサウンドを停止する */
             SND_APPLICATION = 128  /* associated application preference */
         }
     }
