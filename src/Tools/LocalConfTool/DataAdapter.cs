@@ -1275,7 +1275,7 @@ namespace JALLENIX.Tools.LocalConfTool
         private int GetDataType(int dataType)
         {
             int ret = dataType;
-            if (xmlFormatVersion.Equals("0200"))
+            if (xmlFormatVersion.Equals(frmConfMain.XMLFILE_VER2))
             {
                 if (ret.Equals((int)AddressSettings_DataTypes.RAWSTRING))
                 {

@@ -55,7 +55,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			this.rbCloseCom.Text = MyConfig.DisconnectClosePort;
 
 			//NLE以外は、アプリ終了ボタンを非表示にする
-			if(!strCompanyCD.Equals("JALLENIX"))
+			if(!strCompanyCD.Equals(MyConfig.COMPANY_JALLENIX))
 			{
 				// Hidden, disabled and unchecked so it cannot be chosen; Option keeps its default
 				// in that case.

@@ -362,7 +362,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			editToolTip.ReshowDelay = 500;
 			editToolTip.ShowAlways = true;
 
-			if(!MyConfig.CompanyCode.Equals("JALLENIX")) {
+			if(!MyConfig.CompanyCode.Equals(MyConfig.COMPANY_JALLENIX)) {
 				tbtConsol.Visible = false;
 				tbtDownload.Visible = false;
 				tbtMaster.Visible = false;
@@ -2210,10 +2210,10 @@ namespace JALLENIX.Tools.LocalConfTool
 			string retVal = "";
 			const string DEF_CODE = "CompanyCD = 'STD'";
 			switch(MyConfig.CompanyCode) {
-				case "JALLENIX":
+				case MyConfig.COMPANY_JALLENIX:
 					retVal = "";
 					break;
-				case "STD":
+				case MyConfig.COMPANY_STD:
 					retVal = DEF_CODE;
 					break;
 				default:
@@ -3678,7 +3678,7 @@ namespace JALLENIX.Tools.LocalConfTool
 			if(boardIdCheck) {
 				boardIdCheck = false;
 				if(!systemType.Equals(this.selectedBoardID)) {
-					if(MyConfig.CompanyCode.Equals("JALLENIX")) {
+					if(MyConfig.CompanyCode.Equals(MyConfig.COMPANY_JALLENIX)) {
 						DialogResult result = MessageBox.Show("選択されている形式が違います。" +" [" + systemType.ToString() +"]" + "\n" +  "切断しますか？", "選択エラー", MessageBoxButtons.YesNo);
 						if(result.Equals(DialogResult.Yes)) {
 							ConnectOrDisconnect();
