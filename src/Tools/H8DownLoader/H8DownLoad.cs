@@ -192,15 +192,15 @@ namespace JALLENIX.Tools.H8DownLoader {
 		//コンストラクタ(ブートファイルパス、Hexファイルパス、コネクタ、を設定)
 		//---------------------------------------------------
 		public H8DownLoad(	//コンストラクタの作成(Constructor)
-			string	bootProgramFilePath1,
-			string	downLoadProgramFilePath1,
+			string	bootProgramFilePath,
+			string	downLoadProgramFilePath,
 			AxMSCommLib.AxMSComm comm
 			) 
 		{
 			// Only stores the arguments; no file is opened and the port is not touched until
 			// Download runs.
-			bootProgramFilePath		=	bootProgramFilePath1;
-			downLoadProgramFilePath	=	downLoadProgramFilePath1;
+			this.bootProgramFilePath		=	bootProgramFilePath;
+			this.downLoadProgramFilePath	=	downLoadProgramFilePath;
 			msComm					=	comm;
 		}
 		//---------------------------------------------------

@@ -174,10 +174,10 @@ namespace JALLENIX.Tools.LocalConfTool
         private ByteOrder endianness =  ByteOrder.BIG_ENDIAN;
 
         /// <summary>プロトコル区切り文字（通信相手より文字列コード決定）</summary>
-        private string COMMAND_RTNCD = "\r";
+        private string returnCode = "\r";
 
         /// <summary>システムフレームワークへのログイン名定義</summary>
-        private string COMMAND_LOGIN = "yes";
+        private string loginPassword = "yes";
 
         /// <summary>タイムアウト時間</summary>
         private int connectionTimerMSec = CONNECTION_TIMER_MSEC_DEF;
@@ -289,12 +289,12 @@ namespace JALLENIX.Tools.LocalConfTool
         {
             get
             {
-                return COMMAND_RTNCD;
+                return returnCode;
             }
             set
             {
                 if (value.Equals("")) return;   // Over Write Protection
-                COMMAND_RTNCD = value;
+                returnCode = value;
             }
         }
 
@@ -303,16 +303,16 @@ namespace JALLENIX.Tools.LocalConfTool
         {
             get
             {
-                return COMMAND_LOGIN;
+                return loginPassword;
             }
             set
             {
                 if (value.Equals(""))           // Over Write Protection
                 {
-                    COMMAND_LOGIN = "yes";       // Default setting
+                    loginPassword = "yes";       // Default setting
                     return;
                 }
-                COMMAND_LOGIN = value;
+                loginPassword = value;
             }
         }
 
@@ -336,7 +336,7 @@ namespace JALLENIX.Tools.LocalConfTool
         /// </remarks>
         private void TimerCallBackFunction(object state)
         {
-            OnCommandSendOKCallBack(COMMAND_RTNCD);    //No Response, send next command
+            OnCommandSendOKCallBack(returnCode);    //No Response, send next command
             OnTimeOutCallBack();
         }
 
@@ -388,7 +388,7 @@ namespace JALLENIX.Tools.LocalConfTool
         /// <param name="val">通信相手の改行コード文字列</param>
         public string ConvertReturnCode(string val)
         {
-            return val.Replace(COMMAND_RTNCD, COMMAND_GS.ToString()).Replace(COMMAND_LF, COMMAND_GS).Replace(COMMAND_CR, COMMAND_GS).Replace(COMMAND_GS.ToString()+COMMAND_GS.ToString(), COMMAND_GS.ToString()).Replace(COMMAND_GS.ToString(), COMMAND_RTNCD);
+            return val.Replace(returnCode, COMMAND_GS.ToString()).Replace(COMMAND_LF, COMMAND_GS).Replace(COMMAND_CR, COMMAND_GS).Replace(COMMAND_GS.ToString()+COMMAND_GS.ToString(), COMMAND_GS.ToString()).Replace(COMMAND_GS.ToString(), returnCode);
         }
 
         /// <summary>受信した文字列のコマンド種別を解析する</summary>
@@ -461,7 +461,7 @@ namespace JALLENIX.Tools.LocalConfTool
             if (aMatch.Success)
             {   // now system framework.
                 sendCommandBuff.Clear();
-                OnCommandSendOKCallBack(COMMAND_LOGIN + COMMAND_RTNCD);
+                OnCommandSendOKCallBack(loginPassword + returnCode);
                 return;
             }
 
@@ -577,7 +577,7 @@ namespace JALLENIX.Tools.LocalConfTool
             try
             {
                 receiveBuffer += ConvertReturnCode(buf);
-                String[] bufLine = receiveBuffer.Split(COMMAND_RTNCD.ToCharArray());
+                String[] bufLine = receiveBuffer.Split(returnCode.ToCharArray());
                 String notPasslast;
                 int cnt = bufLine.GetUpperBound(0);
                 notPasslast = bufLine[cnt];
@@ -626,7 +626,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 sendCommandBuff.Clear();
                 reloadLoop = false;
                 OnCommandSendOKCall(COMMAND_ESC.ToString());
-                OnCommandSendOKCall(COMMAND_RTNCD);
+                OnCommandSendOKCall(returnCode);
             }
             reloadLoop = re;
 
@@ -643,10 +643,10 @@ namespace JALLENIX.Tools.LocalConfTool
             string rtnStr;
             if (val == COMMAND_TIME)
             {
-                rtnStr = COMMAND_TIME_WRITE + DateTime.Now.ToString("yy/MM/dd HH:mm:ss") + COMMAND_RTNCD;
+                rtnStr = COMMAND_TIME_WRITE + DateTime.Now.ToString("yy/MM/dd HH:mm:ss") + returnCode;
                 return rtnStr;
             }
-            rtnStr = val + COMMAND_RTNCD;
+            rtnStr = val + returnCode;
             return rtnStr;
         }
 
@@ -656,7 +656,7 @@ namespace JALLENIX.Tools.LocalConfTool
         [Obsolete()]
         public string CommandBuildReadCommand(string val)
         {
-            string rtnStr = val + COMMAND_RTNCD;
+            string rtnStr = val + returnCode;
             return rtnStr;
         }
 
@@ -729,7 +729,7 @@ namespace JALLENIX.Tools.LocalConfTool
                     break;
             }
 
-            return rtnStr + COMMAND_RTNCD;
+            return rtnStr + returnCode;
         }
 
         /// <summary>データDump要求コマンド生成処理</summary>
@@ -748,7 +748,7 @@ namespace JALLENIX.Tools.LocalConfTool
             {
                 rtnStr += ",00";
             }
-            rtnStr += COMMAND_RTNCD;
+            rtnStr += returnCode;
             return rtnStr;
         }
 
@@ -757,7 +757,7 @@ namespace JALLENIX.Tools.LocalConfTool
         /// <returns>送信コマンド文字列</returns>
         public string CommandBuildDataRead(int address)
         {
-            string rtnStr = COMMAND_DUMP + address.ToString("X02").Replace("D", "Dh") + COMMAND_RTNCD;
+            string rtnStr = COMMAND_DUMP + address.ToString("X02").Replace("D", "Dh") + returnCode;
             return rtnStr;
         }
 
@@ -771,7 +771,7 @@ namespace JALLENIX.Tools.LocalConfTool
                 val.Equals(COMMAND_TIME)    ||
                 val.Equals(COMMAND_SYSTEM))
             {
-                rtnStr = val + COMMAND_RTNCD;
+                rtnStr = val + returnCode;
             }
             return rtnStr;
         }
@@ -788,7 +788,7 @@ namespace JALLENIX.Tools.LocalConfTool
         public void SendLogin()
         {
             sendCommandBuff.Clear();
-            OnCommandSendOKCallBack(COMMAND_LOGIN + COMMAND_RTNCD);
+            OnCommandSendOKCallBack(loginPassword + returnCode);
         }
     }
 }
